@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour {
+
+	void OnMouseDown()
+	{
+	}
+
+}
