@@ -378,9 +378,9 @@ public class InventoryManager : MonoBehaviour
             canBuy = false;
 			itemManager.UseAndSaveGems(RoomData.CatPrice);
             ForceClose();
-			// The order of the trigger and the hide call depends on whether the cat is currently
-			// invisible.
-			if(Cat.maincat.currentState == Cat.State.InVisible)
+			// A shown cat hides and changes skin; a cat that is away shows the new skin on the fake
+			// cat. The order of the trigger and the hide call differs between the two.
+			if(Cat.maincat.currentState == eCatState.Shown)
 			{
                 StartCoroutine(DisableBuyRandom());
                 Cat.maincat.TriggerCatSkinBought();
@@ -1033,7 +1033,7 @@ public class InventoryManager : MonoBehaviour
 
     public void RoomShare()
     {
-        CompleteScreenShotCamera.TakeScreen();
+        CompleteScreenShotCamera.TakeScreen(false);
     }
 
     public void CatSelfie()

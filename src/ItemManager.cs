@@ -111,7 +111,7 @@ public class ItemManager : MonoBehaviour
     {
         if (CanTransformGemToCoins())
         {
-            InventoryManager.instance.questionBox.EnableBox(LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.confirm_GemToCoins), ConfirmTransformGemsToCoins);
+            InventoryManager.instance.questionBox.EnableBox(LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.confirm_GemToCoins), ConfirmTransformGemsToCoins, null);
         }
         else
         {
@@ -149,7 +149,7 @@ public class ItemManager : MonoBehaviour
     {
         if (CanTransformCoinsToGems())
         {
-            InventoryManager.instance.questionBox.EnableBox(LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.confirm_CoinsToGem), ConfirmTransformCoinsToGems);
+            InventoryManager.instance.questionBox.EnableBox(LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.confirm_CoinsToGem), ConfirmTransformCoinsToGems, null);
         }
         else
         {

@@ -1,5 +1,5 @@
 using UnityEngine; 
-using GameDataEditor;
+
 using System;
 
 

@@ -1,0 +1,190 @@
+// Stand-in for the Unity engine: GameObject, its components and their activation.
+// A plain replacement written from what the game calls; not Unity's implementation.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+	public sealed class GameObject : Object
+	{
+		internal readonly List<Component> m_Components = new List<Component>();
+		internal bool m_ActiveSelf = true;
+		internal bool m_Persistent;
+		internal int m_Scene;
+		Transform m_Transform;
+
+		public string tag = "Untagged";
+		public int layer;
+
+		public GameObject() : this("New Game Object") { }
+
+		public GameObject(string name) : this(name, new Type[0]) { }
+
+		public GameObject(string name, params Type[] components)
+		{
+			this.name = name;
+			m_Scene = Engine.CurrentSceneHandle;
+			bool rect = components.Any(t => typeof(RectTransform).IsAssignableFrom(t) || Engine.NeedsRectTransform(t));
+			m_Transform = rect ? new RectTransform() : new Transform();
+			m_Transform.m_GameObject = this;
+			m_Components.Add(m_Transform);
+			Engine.Register(this);
+			foreach (Type t in components)
+			{
+				if (!typeof(Transform).IsAssignableFrom(t)) AddComponent(t);
+			}
+		}
+
+		public GameObject gameObject { get { return this; } }
+		public Transform transform { get { return m_Transform; } }
+		public bool activeSelf { get { return m_ActiveSelf; } }
+
+		public bool activeInHierarchy
+		{
+			get
+			{
+				if (m_Destroyed || !m_ActiveSelf) return false;
+				Transform parent = m_Transform.parent;
+				return parent == null || parent.gameObject.activeInHierarchy;
+			}
+		}
+
+		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
+
+		public void SetActive(bool value)
+		{
+			if (m_Destroyed || m_ActiveSelf == value) return;
+			bool was = activeInHierarchy;
+			m_ActiveSelf = value;
+			Engine.ActivationChanged(this, was);
+		}
+
+		public bool CompareTag(string tag) { return this.tag == tag; }
+
+		public Component AddComponent(Type componentType)
+		{
+			if (typeof(RectTransform).IsAssignableFrom(componentType) || Engine.NeedsRectTransform(componentType))
+			{
+				UpgradeToRectTransform();
+				if (typeof(RectTransform).IsAssignableFrom(componentType)) return m_Transform;
+			}
+			Component c = (Component)Activator.CreateInstance(componentType, true);
+			c.m_GameObject = this;
+			m_Components.Add(c);
+			Engine.ComponentAdded(c);
+			return c;
+		}
+
+		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
+
+		void UpgradeToRectTransform()
+		{
+			if (m_Transform is RectTransform) return;
+			RectTransform rt = new RectTransform();
+			rt.m_GameObject = this;
+			rt.CopyFrom(m_Transform);
+			m_Components[m_Components.IndexOf(m_Transform)] = rt;
+			m_Transform = rt;
+		}
+
+		internal IEnumerable<Component> LiveComponents { get { return m_Components.Where(c => !c.m_Destroyed); } }
+
+		public Component GetComponent(Type type) { return LiveComponents.FirstOrDefault(type.IsInstanceOfType); }
+		public T GetComponent<T>() { return LiveComponents.OfType<T>().FirstOrDefault(); }
+		public Component GetComponent(string type) { return LiveComponents.FirstOrDefault(c => c.GetType().Name == type); }
+		public Component[] GetComponents(Type type) { return LiveComponents.Where(type.IsInstanceOfType).ToArray(); }
+		public T[] GetComponents<T>() { return LiveComponents.OfType<T>().ToArray(); }
+
+		internal IEnumerable<GameObject> SelfAndDescendants(bool includeInactive)
+		{
+			if (!includeInactive && !activeInHierarchy) yield break;
+			yield return this;
+			foreach (Transform child in m_Transform.m_Children.ToArray())
+			{
+				foreach (GameObject go in child.gameObject.SelfAndDescendants(includeInactive)) yield return go;
+			}
+		}
+
+		public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
+		public T GetComponentInChildren<T>(bool includeInactive) { return GetComponentsInChildren<T>(includeInactive).FirstOrDefault(); }
+		public Component GetComponentInChildren(Type type) { return SelfAndDescendants(false).SelectMany(g => g.LiveComponents).FirstOrDefault(type.IsInstanceOfType); }
+		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
+		public T[] GetComponentsInChildren<T>(bool includeInactive) { return SelfAndDescendants(includeInactive).SelectMany(g => g.LiveComponents.OfType<T>()).ToArray(); }
+
+		public T GetComponentInParent<T>()
+		{
+			for (Transform t = m_Transform; t != null; t = t.parent)
+			{
+				T c = t.gameObject.GetComponent<T>();
+				if (c != null) return c;
+			}
+			return default(T);
+		}
+
+		public void SendMessage(string methodName) { SendMessage(methodName, null); }
+
+		public void SendMessage(string methodName, object value)
+		{
+			foreach (MonoBehaviour mb in LiveComponents.OfType<MonoBehaviour>().ToArray())
+			{
+				Engine.CallByName(mb, methodName, value);
+			}
+		}
+
+		public static GameObject Find(string name)
+		{
+			string trimmed = name.TrimStart('/');
+			return Engine.AllGameObjects.FirstOrDefault(g => g.activeInHierarchy && (name.Contains("/") ? ("/" + g.transform.Path).EndsWith("/" + trimmed) : g.name == name));
+		}
+
+		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
+		public static GameObject FindGameObjectWithTag(string tag) { return Engine.AllGameObjects.FirstOrDefault(g => g.activeInHierarchy && g.tag == tag); }
+		public static GameObject[] FindGameObjectsWithTag(string tag) { return Engine.AllGameObjects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray(); }
+	}
+
+	public class Component : Object
+	{
+		internal GameObject m_GameObject;
+
+		public GameObject gameObject { get { return m_GameObject; } }
+		public Transform transform { get { return m_GameObject.transform; } }
+		public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
+
+		internal override string GetName() { return m_GameObject != null ? m_GameObject.name : base.GetName(); }
+		internal override void SetName(string value) { if (m_GameObject != null) m_GameObject.name = value; else base.SetName(value); }
+
+		public bool CompareTag(string tag) { return m_GameObject.tag == tag; }
+		public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
+		public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
+		public Component GetComponent(string type) { return m_GameObject.GetComponent(type); }
+		public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
+		public Component[] GetComponents(Type type) { return m_GameObject.GetComponents(type); }
+		public T GetComponentInChildren<T>() { return m_GameObject.GetComponentInChildren<T>(); }
+		public T GetComponentInChildren<T>(bool includeInactive) { return m_GameObject.GetComponentInChildren<T>(includeInactive); }
+		public Component GetComponentInChildren(Type type) { return m_GameObject.GetComponentInChildren(type); }
+		public T[] GetComponentsInChildren<T>() { return m_GameObject.GetComponentsInChildren<T>(); }
+		public T[] GetComponentsInChildren<T>(bool includeInactive) { return m_GameObject.GetComponentsInChildren<T>(includeInactive); }
+		public T GetComponentInParent<T>() { return m_GameObject.GetComponentInParent<T>(); }
+		public void SendMessage(string methodName) { m_GameObject.SendMessage(methodName); }
+		public void SendMessage(string methodName, object value) { m_GameObject.SendMessage(methodName, value); }
+	}
+
+	public class Behaviour : Component
+	{
+		internal bool m_Enabled = true;
+
+		public bool enabled
+		{
+			get { return m_Enabled; }
+			set
+			{
+				if (m_Enabled == value) return;
+				m_Enabled = value;
+				Engine.EnabledChanged(this);
+			}
+		}
+
+		public bool isActiveAndEnabled { get { return m_Enabled && !m_Destroyed && m_GameObject != null && m_GameObject.activeInHierarchy; } }
+	}
+}

@@ -1,0 +1,91 @@
+// Stand-in for the Unity player: the small API that the example host and the tests use to play
+// Unity's part (register scenes and assets, advance frames, pause, quit, reset). Not a Unity API.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+	public static class Player
+	{
+		// One frame of game time, in seconds.
+		public const float FrameTime = 1f / 30f;
+
+		public static event Action<LogType, string> LogMessage;
+		public static readonly List<string> Errors = new List<string>();
+		public static readonly List<string> OpenedUrls = new List<string>();
+		public static bool DebugBuild;
+		public static bool QuitRequested { get; private set; }
+		public static SystemLanguage SystemLanguage = SystemLanguage.English;
+
+		static string s_DataPath;
+
+		// The folder of Application.persistentDataPath: the UNITY_PERSISTENT_DATA_PATH setting, else
+		// a folder beside the working directory.
+		public static string DataPath
+		{
+			get { return s_DataPath ?? Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH") ?? Path.Combine(Environment.CurrentDirectory, "PersistentData"); }
+			set { s_DataPath = value; PlayerPrefs.Reset(); }
+		}
+
+		internal static void OnLog(LogType type, string text)
+		{
+			if (type == LogType.Error || type == LogType.Exception) Errors.Add(text);
+			if (LogMessage != null) LogMessage(type, text);
+		}
+
+		internal static bool IsArt(Type type)
+		{
+			return type == typeof(Object) || typeof(Sprite).IsAssignableFrom(type) || typeof(Texture).IsAssignableFrom(type) || typeof(AudioClip).IsAssignableFrom(type)
+				|| typeof(TextAsset).IsAssignableFrom(type);
+		}
+
+		public static void RegisterScene(int buildIndex, string name, Action build) { SceneManagement.SceneManager.Register(buildIndex, name, build); }
+
+		// An asset for Resources.Load; the factory runs on the first load of the path.
+		public static void RegisterResource(string path, Func<Object> factory) { Resources.s_Registered[path] = factory; }
+
+		public static void LoadScene(int buildIndex) { SceneManagement.SceneManager.LoadSceneNow(buildIndex); }
+
+		public static void Step() { Engine.Step(FrameTime); }
+
+		public static void Frames(int count) { for (int i = 0; i < count; i++) Step(); }
+
+		public static void Wait(float seconds)
+		{
+			float end = Time.time + seconds - FrameTime / 2f;
+			while (Time.time < end) Step();
+		}
+
+		// Runs the objects' Start methods that are due, as the next frame would before its Updates.
+		public static void RunStarts() { Engine.RunPendingStarts(); }
+
+		public static void Pause(bool paused) { Engine.SendToActive("OnApplicationPause", paused); }
+
+		public static void Quit()
+		{
+			if (QuitRequested) return;
+			QuitRequested = true;
+			Engine.SendToActive("OnApplicationQuit");
+			PlayerPrefs.Save();
+		}
+
+		// Forgets every object, asset, scene, coroutine and pref in memory, and the time; the saved
+		// prefs file stays and is read again on first use.
+		public static void Reset()
+		{
+			Engine.Reset();
+			Resources.Reset();
+			SceneManagement.SceneManager.Reset();
+			PlayerPrefs.Reset();
+			Time.Reset();
+			Input.Reset();
+			Random.InitState(12345);
+			Errors.Clear();
+			OpenedUrls.Clear();
+			QuitRequested = false;
+			DebugBuild = false;
+			SystemLanguage = SystemLanguage.English;
+		}
+	}
+}

@@ -1,0 +1,111 @@
+// Stand-in for Unity's UI (UnityEngine.UI, UnityEngine.EventSystems, UnityEngine.Events): the widgets
+// keep the state the game sets and reads; nothing is drawn and no pointer is ray-cast. The host or a
+// test delivers a tap by calling the handler a widget would call. Not Unity's implementation.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.EventSystems
+{
+	public class UIBehaviour : MonoBehaviour { }
+
+	public class BaseEventData { }
+
+	public class PointerEventData : BaseEventData
+	{
+		public Vector2 position;
+		public int pointerId;
+	}
+
+	public interface IEventSystemHandler { }
+	public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
+	public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
+	public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
+
+	public class EventSystem : UIBehaviour
+	{
+		// Set by the host or a test when the pointer is over a UI element.
+		public static bool PointerOverUI;
+
+		public static EventSystem current { get { return FindObjectOfType<EventSystem>(); } }
+
+		public bool IsPointerOverGameObject() { return PointerOverUI; }
+		public bool IsPointerOverGameObject(int pointerId) { return PointerOverUI; }
+	}
+}
+
+namespace UnityEngine.Events
+{
+	public delegate void UnityAction();
+	public delegate void UnityAction<T0>(T0 arg0);
+
+	[Serializable]
+	public class UnityEvent
+	{
+		readonly List<UnityAction> m_Listeners = new List<UnityAction>();
+
+		public void AddListener(UnityAction call) { m_Listeners.Add(call); }
+		public void RemoveListener(UnityAction call) { m_Listeners.Remove(call); }
+		public void RemoveAllListeners() { m_Listeners.Clear(); }
+		public void Invoke() { foreach (UnityAction call in m_Listeners.ToArray()) call(); }
+	}
+}
+
+namespace UnityEngine.UI
+{
+	public abstract class Graphic : EventSystems.UIBehaviour
+	{
+		public Color color = Color.white;
+		public bool raycastTarget = true;
+		public RectTransform rectTransform { get { return (RectTransform)transform; } }
+	}
+
+	public class Image : Graphic
+	{
+		public Sprite sprite;
+		public float fillAmount = 1f;
+	}
+
+	public class RawImage : Graphic
+	{
+		public Texture texture;
+		public Rect uvRect = new Rect(0, 0, 1, 1);
+	}
+
+	public class Text : Graphic
+	{
+		public string text = string.Empty;
+	}
+
+	public class Selectable : EventSystems.UIBehaviour
+	{
+		public bool interactable = true;
+	}
+
+	public class Button : Selectable
+	{
+		public ButtonClickedEvent onClick = new ButtonClickedEvent();
+
+		[Serializable]
+		public class ButtonClickedEvent : Events.UnityEvent { }
+	}
+
+	public class Slider : Selectable
+	{
+		public float value;
+	}
+
+	public class InputField : Selectable
+	{
+		public string text = string.Empty;
+	}
+}
+
+namespace UnityEngine
+{
+	public class CanvasGroup : Behaviour
+	{
+		public float alpha = 1f;
+		public bool interactable = true;
+		public bool blocksRaycasts = true;
+	}
+}
