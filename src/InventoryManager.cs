@@ -1083,7 +1083,7 @@ public class InventoryManager : MonoBehaviour
 
 		// Write access counts as granted if any requested permission comes back granted.
 		foreach(KeyValuePair<AN_Permission, AN_PermissionState> pair in res.RequestedPermissionsState) {
-			if(pair.Value == AN_PermissionState.PERMISSION_GRANTED) {
+			if(pair.Value == AN_PermissionState.GRANTED) {
 				_hasWritePermission = true;
 			}
 		}

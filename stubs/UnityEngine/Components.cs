@@ -218,6 +218,7 @@ namespace UnityEngine
 		public bool GetBool(string name) { object v; return m_Parameters.TryGetValue(name, out v) && (bool)v; }
 		public void SetTrigger(string name) { m_Parameters[name] = true; }
 		public void ResetTrigger(string name) { m_Parameters.Remove(name); }
+		public void Play(string stateName) { m_Parameters["state:" + stateName] = true; }
 	}
 
 	public class ParticleSystem : Component

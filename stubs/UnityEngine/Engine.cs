@@ -21,6 +21,7 @@ namespace UnityEngine
 		internal static int CurrentSceneHandle;
 		internal static Action PendingSceneLoad;
 		internal static readonly List<AsyncOperation> AsyncLoads = new List<AsyncOperation>();
+		static readonly List<Action> s_NextFrame = new List<Action>();
 
 		class InvokeEntry
 		{
@@ -40,8 +41,12 @@ namespace UnityEngine
 			s_Invokes.Clear();
 			PendingSceneLoad = null;
 			AsyncLoads.Clear();
+			s_NextFrame.Clear();
 			CurrentSceneHandle = 0;
 		}
+
+		// A service stand-in's answer, delivered at the start of the next frame.
+		internal static void NextFrame(Action callback) { s_NextFrame.Add(callback); }
 
 		internal static void Register(GameObject go) { AllGameObjects.Add(go); }
 
@@ -203,6 +208,9 @@ namespace UnityEngine
 		internal static void Step(float dt)
 		{
 			Time.Advance(dt);
+			Action[] callbacks = s_NextFrame.ToArray();
+			s_NextFrame.Clear();
+			foreach (Action callback in callbacks) callback();
 			RunPendingStarts();
 			Broadcast("FixedUpdate");
 			ResumeCoroutines(c => c.m_Wait is WaitForFixedUpdate);

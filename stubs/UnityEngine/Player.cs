@@ -86,6 +86,32 @@ namespace UnityEngine
 			QuitRequested = false;
 			DebugBuild = false;
 			SystemLanguage = SystemLanguage.English;
+			EventSystems.EventSystem.PointerOverUI = false;
+			ResetServices();
+		}
+
+		// The service stand-ins keep their own state and listeners.
+		static void ResetServices()
+		{
+			Purchasing.StandInStore.s_Pay = false;
+			com.adjust.sdk.Adjust.TrackedEvents.Clear();
+			com.adjust.sdk.purchase.AdjustPurchase.Reset();
+			Analytics.Analytics.SentEvents.Clear();
+			FyberPlugin.FyberCallback.AdAvailable = null;
+			FyberPlugin.FyberCallback.AdNotAvailable = null;
+			FyberPlugin.FyberCallback.RequestFail = null;
+			FyberPlugin.FyberCallback.NativeError = null;
+			FyberPlugin.FyberCallback.AdStarted = null;
+			FyberPlugin.FyberCallback.AdFinished = null;
+			Kiip.Reset();
+			PermissionsManager.Reset();
+			AndroidSocialGate.Shares.Clear();
+			AndroidDialog.Answer = AndroidDialogResult.NO;
+			AndroidNotificationManager.Reset();
+			GooglePlayConnection.Reset();
+			GooglePlaySavedGamesManager.Reset();
+			SA_StatusBar.text = string.Empty;
+			UM_GameServiceManager.Reset();
 		}
 	}
 }

@@ -195,3 +195,6 @@ namespace UnityEngine
 		public string menuName { get; set; }
 	}
 }
+
+// The game's settings screen imports this namespace and calls nothing in it.
+namespace UnityEngine.SocialPlatforms { static class Namespace { } }

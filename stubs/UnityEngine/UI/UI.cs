@@ -79,6 +79,13 @@ namespace UnityEngine.UI
 	public class Selectable : EventSystems.UIBehaviour
 	{
 		public bool interactable = true;
+		public ColorBlock colors;
+	}
+
+	public struct ColorBlock
+	{
+		public Color normalColor;
+		public Color highlightedColor;
 	}
 
 	public class Button : Selectable
@@ -107,5 +114,36 @@ namespace UnityEngine
 		public float alpha = 1f;
 		public bool interactable = true;
 		public bool blocksRaycasts = true;
+	}
+
+	public class CanvasRenderer : Component
+	{
+		float m_Alpha = 1f;
+
+		public float GetAlpha() { return m_Alpha; }
+		public void SetAlpha(float alpha) { m_Alpha = alpha; }
+	}
+
+	// Plain screen-space overlay: a UI element's world position is its position in screen pixels.
+	public static class RectTransformUtility
+	{
+		public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint)
+		{
+			Vector2 local;
+			ScreenPointToLocalPointInRectangle(rect, screenPoint, null, out local);
+			return rect.rect.Contains(local);
+		}
+
+		public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+		{
+			localPoint = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, rect.position.z));
+			return true;
+		}
+
+		public static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
+		{
+			worldPoint = new Vector3(screenPoint.x, screenPoint.y, rect.position.z);
+			return true;
+		}
 	}
 }
