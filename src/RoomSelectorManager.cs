@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public class RoomSelectorManager : MonoBehaviour
 {
@@ -8,8 +9,14 @@ public class RoomSelectorManager : MonoBehaviour
     /// </summary>
     public ButtonLoadRoom[] Loaders;
 
-    void Start()
+    /// <summary>
+    /// The main scene's start: the room saved as LastCatRoom (room 0 on a new save) loads once the
+    /// scene's other Start methods have run.
+    /// </summary>
+    IEnumerator Start()
     {
+        yield return null;
+        RoomData.LoadRoom(PlayerPrefs.GetInt("LastCatRoom", 0));
     } 
 
     public void UpdateLoaders()

@@ -251,7 +251,7 @@ namespace UnityEngine
 	{
 		public Keyframe[] keys = new Keyframe[0];
 
-		public AnimationCurve(params Keyframe[] keys) { this.keys = keys; }
+		public AnimationCurve() { }
 
 		public int length { get { return keys.Length; } }
 

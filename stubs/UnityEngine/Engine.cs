@@ -437,6 +437,7 @@ namespace UnityEngine
 			GameObject source = go ?? comp.gameObject;
 			Dictionary<object, object> map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
 			GameObject root = CloneStructure(source, map);
+			root.m_ActiveSelf = false;
 			root.name = source.name + "(Clone)";
 			foreach (KeyValuePair<object, object> pair in map.ToArray())
 			{
@@ -449,7 +450,6 @@ namespace UnityEngine
 				parent.m_Children.Add(root.transform);
 			}
 			if (position.HasValue) root.transform.position = position.Value;
-			root.m_ActiveSelf = false;
 			root.SetActive(source.m_ActiveSelf);
 			return go != null ? (Object)root : (Object)map[comp];
 		}

@@ -11,6 +11,7 @@ namespace UnityEngine
 		internal readonly List<Component> m_Components = new List<Component>();
 		internal bool m_ActiveSelf = true;
 		internal bool m_Persistent;
+		internal bool m_Asset;
 		internal int m_Scene;
 		Transform m_Transform;
 
@@ -44,13 +45,11 @@ namespace UnityEngine
 		{
 			get
 			{
-				if (m_Destroyed || !m_ActiveSelf) return false;
+				if (m_Destroyed || m_Asset || !m_ActiveSelf) return false;
 				Transform parent = m_Transform.parent;
 				return parent == null || parent.gameObject.activeInHierarchy;
 			}
 		}
-
-		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
 
 		public void SetActive(bool value)
 		{

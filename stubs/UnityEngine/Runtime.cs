@@ -113,9 +113,23 @@ namespace UnityEngine
 			else if (Player.IsArt(type)) found = (Object)Activator.CreateInstance(type == typeof(Object) ? typeof(Sprite) : type, true);
 			else return null;
 			if (!type.IsInstanceOfType(found)) return null;
+			GameObject prefab = found as GameObject;
+			if (prefab != null) MakeAsset(prefab);
 			if (!(found is GameObject) && Player.IsArt(found.GetType())) found.name = path.Substring(path.LastIndexOf('/') + 1);
 			s_Loaded[key] = found;
 			return found;
+		}
+
+		// A registered prefab is an asset, not a scene object: it gets no messages and no Find finds it.
+		// The factory builds it with its root inactive; it keeps the root's activeSelf for its clones.
+		static void MakeAsset(GameObject prefab)
+		{
+			foreach (GameObject go in prefab.SelfAndDescendants(true))
+			{
+				go.m_Asset = true;
+				Engine.AllGameObjects.Remove(go);
+			}
+			prefab.m_ActiveSelf = true;
 		}
 
 		public static void UnloadAsset(Object assetToUnload)

@@ -1,0 +1,156 @@
+// The example host: what the Unity player and the game's scene files would do. It registers the
+// three scenes by build index and name, and the room prefabs, and starts the game at scene 0. The
+// tests start the game through it as well.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Object = UnityEngine.Object;
+
+namespace Host
+{
+	public static class GameHost
+	{
+		static readonly Assembly s_Game = typeof(Cat).Assembly;
+		static List<KeyValuePair<FieldInfo, object>> s_Statics;
+
+		// The names SoundManager must hold: every sound the game plays.
+		public static readonly string[] Sounds = { "Bell", "Coin get", "Eat Treat", "Lucky", "New Cat", "Poof", "Pop1", "Share", "TAP", "long meow", "pop2", "purr", "tap2" };
+
+		// The game's tables per room, in room order.
+		static readonly string[] ItemTables = { "Items", "items2", "Items3", "Items4", "Items5", "Items6", "Items7", "Items8", "Items9" };
+		static readonly string[] CatTables = { "Cats", "Cats2", "Cats3", "Cats4", "Cats5", "Cats6", "Cats7", "Cats8", "Cats9" };
+
+		// A fresh player: no objects, the game's static fields as at its first start, the scenes and
+		// room prefabs registered. The saved prefs file in Application.persistentDataPath stays.
+		public static void Reset()
+		{
+			Player.Reset();
+			RestoreStatics();
+			Player.RegisterScene(0, "Loader", BuildLoader);
+			Player.RegisterScene(1, "TestScene", BuildRooms);
+			Player.RegisterScene(2, "Basement", BuildBasement);
+			for (int i = 0; i < RoomData.Rooms.Length; i++)
+			{
+				int room = i;
+				Player.RegisterResource(RoomData.Rooms[i], () => BuildRoomPrefab(room));
+			}
+		}
+
+		// Starts the game as the player does: scene 0, whose loader brings up scene 1, whose start
+		// loads the saved room.
+		public static void Start()
+		{
+			Reset();
+			Player.LoadScene(0);
+			Player.Wait(1f);
+		}
+
+		static void RestoreStatics()
+		{
+			if (s_Statics == null)
+			{
+				s_Statics = new List<KeyValuePair<FieldInfo, object>>();
+				foreach (Type type in s_Game.GetTypes().Where(t => !t.ContainsGenericParameters))
+				{
+					RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+					foreach (FieldInfo f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						if (!f.IsLiteral && !f.IsInitOnly) s_Statics.Add(new KeyValuePair<FieldInfo, object>(f, Copy(f.GetValue(null))));
+					}
+				}
+			}
+			foreach (KeyValuePair<FieldInfo, object> s in s_Statics) s.Key.SetValue(null, Copy(s.Value));
+		}
+
+		static object Copy(object value)
+		{
+			if (value is Array) return ((Array)value).Clone();
+			if (value is IList && value.GetType().IsGenericType) return Activator.CreateInstance(value.GetType(), value);
+			return value;
+		}
+
+		static void BuildLoader()
+		{
+			SceneBuilder scene = new SceneBuilder();
+			scene.Add(typeof(OnStartLoadGame));
+			scene.Activate();
+		}
+
+		static void BuildRooms()
+		{
+			SceneBuilder scene = new SceneBuilder();
+			AddCamera(scene);
+			scene.Add(typeof(EventSystem));
+			scene.Add(typeof(InventoryManager), typeof(ItemManager), typeof(Cat), typeof(CatDressManager), typeof(DresserManager),
+				typeof(SpriteManager), typeof(SoundManager), typeof(ParticleManager), typeof(RoomSelectorManager), typeof(RoomsUI),
+				typeof(BannerManagger), typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager), typeof(AdjustPurchaseManager),
+				typeof(CustomAnaliticsEvents), typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud), typeof(RewardedCalendar),
+				typeof(SpecialDeal), typeof(MiniGameManager), typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4),
+				typeof(MiniGame6), typeof(MiniGame9), typeof(BioManager), typeof(SceneNameManager), typeof(GoldenCatManager),
+				typeof(HouseRoomUI), typeof(QuestionBox), typeof(Assets.Scripts.AlertBox), typeof(HiResCreenShots), typeof(NewCatShare), typeof(MivoMex),
+				typeof(ItemBubble), typeof(SettingsManager), typeof(SaleButton), typeof(SceneFadeInOut));
+			SoundManager sound = scene.Get<SoundManager>();
+			foreach (string name in Sounds) sound.Clips.Add(new AudioClip { name = name });
+			scene.Activate();
+		}
+
+		static void AddCamera(SceneBuilder scene)
+		{
+			Component drag = scene.Add("Main Camera", typeof(CameraDrag));
+			drag.gameObject.AddComponent<Camera>();
+			drag.gameObject.tag = "MainCamera";
+		}
+
+		static void BuildBasement()
+		{
+			SceneBuilder scene = new SceneBuilder();
+			AddCamera(scene);
+			scene.Add(typeof(EventSystem));
+			scene.Add(typeof(BasementManager), typeof(PostItManager), typeof(SafeManger), typeof(BasementCat), typeof(SoundManager));
+			SoundManager sound = scene.Get<SoundManager>();
+			foreach (string name in Sounds) sound.Clips.Add(new AudioClip { name = name });
+			scene.Activate();
+		}
+
+		// A room prefab without art: child 0 holds the room's items (IDs 1..N, 0..N-1 for Room6),
+		// child 1 its cats (IDs 0..n-1), each with a SpriteRenderer, from the game's own tables.
+		static GameObject BuildRoomPrefab(int room)
+		{
+			GameObject root = new GameObject("Room" + (room + 1));
+			root.SetActive(false);
+			GameObject items = new GameObject("Items");
+			items.transform.SetParent(root.transform);
+			GameObject cats = new GameObject("Cats");
+			cats.transform.SetParent(root.transform);
+			int firstId = room == 5 ? 0 : 1;
+			for (int i = 0; i < TableRows(ItemTables[room]); i++)
+			{
+				GameObject go = new GameObject("item" + (i + firstId), typeof(SpriteRenderer));
+				go.transform.SetParent(items.transform);
+				go.AddComponent<SceneItem>().ID = i + firstId;
+			}
+			for (int i = 0; i < TableRows(CatTables[room]); i++)
+			{
+				GameObject go = new GameObject("cat" + i, typeof(SpriteRenderer));
+				go.transform.SetParent(cats.transform);
+				SceneCat cat = go.AddComponent<SceneCat>();
+				cat.ID = i;
+				cat.nameID = i + 1;
+			}
+			return root;
+		}
+
+		static int TableRows(string table)
+		{
+			Type type = s_Game.GetType("Google2u." + table);
+			object db = type.GetProperty("Instance").GetValue(null);
+			return ((ICollection)type.GetField("Rows").GetValue(db)).Count;
+		}
+	}
+}
