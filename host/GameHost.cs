@@ -22,6 +22,9 @@ namespace Host
 		// The names SoundManager must hold: every sound the game plays.
 		public static readonly string[] Sounds = { "Bell", "Coin get", "Eat Treat", "Lucky", "New Cat", "Poof", "Pop1", "Share", "TAP", "long meow", "pop2", "purr", "tap2" };
 
+		// The cat's face sprites, by the names the game asks for.
+		static readonly string[] CatFaces = { "a1", "a2", "b1", "b2", "c1", "c2", "d1", "d2", "eata1", "eata2", "eatb1", "eatb2", "peta", "peta1", "petb1", "petb2", "petc1", "petc2" };
+
 		// The game's tables per room, in room order.
 		static readonly string[] ItemTables = { "Items", "items2", "Items3", "Items4", "Items5", "Items6", "Items7", "Items8", "Items9" };
 		static readonly string[] CatTables = { "Cats", "Cats2", "Cats3", "Cats4", "Cats5", "Cats6", "Cats7", "Cats8", "Cats9" };
@@ -87,17 +90,42 @@ namespace Host
 			SceneBuilder scene = new SceneBuilder();
 			AddCamera(scene);
 			scene.Add(typeof(EventSystem));
-			scene.Add(typeof(InventoryManager), typeof(ItemManager), typeof(Cat), typeof(CatDressManager), typeof(DresserManager),
-				typeof(SpriteManager), typeof(SoundManager), typeof(ParticleManager), typeof(RoomSelectorManager), typeof(RoomsUI),
-				typeof(BannerManagger), typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager), typeof(AdjustPurchaseManager),
-				typeof(CustomAnaliticsEvents), typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud), typeof(RewardedCalendar),
-				typeof(SpecialDeal), typeof(MiniGameManager), typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4),
-				typeof(MiniGame6), typeof(MiniGame9), typeof(BioManager), typeof(SceneNameManager), typeof(GoldenCatManager),
-				typeof(HouseRoomUI), typeof(QuestionBox), typeof(Assets.Scripts.AlertBox), typeof(HiResCreenShots), typeof(NewCatShare), typeof(MivoMex),
-				typeof(ItemBubble), typeof(SettingsManager), typeof(SaleButton), typeof(SceneFadeInOut));
+			// MiniGameManager's Start waits for SpriteManager's, so it comes before it.
+			scene.Add(typeof(RoomSelectorManager), typeof(MiniGameManager), typeof(InventoryManager), typeof(ItemManager), typeof(Cat),
+				typeof(CatDressManager), typeof(SpriteManager), typeof(SoundManager), typeof(ParticleManager), typeof(RoomsUI), typeof(BannerManagger),
+				typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager), typeof(AdjustPurchaseManager), typeof(CustomAnaliticsEvents),
+				typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud), typeof(RewardedCalendar), typeof(SpecialDeal),
+				typeof(SceneNameManager), typeof(GoldenCatManager), typeof(HiResCreenShots), typeof(MivoMex),
+				typeof(ItemBubble), typeof(SaleButton), typeof(SceneFadeInOut));
+			scene.Inactive(typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4), typeof(MiniGame6), typeof(MiniGame9),
+				typeof(DresserManager), typeof(HouseRoomUI), typeof(SettingsManager), typeof(QuestionBox), typeof(Assets.Scripts.AlertBox),
+				typeof(BioManager), typeof(NewCatShare));
 			SoundManager sound = scene.Get<SoundManager>();
-			foreach (string name in Sounds) sound.Clips.Add(new AudioClip { name = name });
+			sound.Clips = Sounds.Select(name => new AudioClip { name = name }).ToList();
+
+			// What the scene wires by hand: the cat's faces and animated skins, the sale banners, the
+			// mini games and their buttons by room.
+			scene.Get<SpriteManager>().CatFaces = CatFaces.Select(name => new Sprite { name = name }).ToList();
+			MiniGameManager games = scene.Get<MiniGameManager>();
+			games.miniGamesButtons = RoomData.Rooms.Select(room => new Sprite { name = room }).ToArray();
+			Cat cat = scene.Get<Cat>();
+			cat.gameObject.AddComponent<Animator>();
+			cat.catSkin = Child(cat, "catSkin", typeof(SpriteRenderer));
+			cat.fakeCat = Child(cat, "fakeCat", typeof(Animator));
+			cat.fakeCatSkin = Child(cat.fakeCat.GetComponent<Animator>(), "fakeCatSkin", typeof(SpriteRenderer));
+			cat.fakeCat.SetActive(false);
+			SaleButton sale = scene.Get<SaleButton>();
+			sale.SaleNodes = Enumerable.Range(0, 4).Select(i => Child(sale, "Sale" + i)).ToArray();
+			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
 			scene.Activate();
+		}
+
+		// A child object of the scene's, with the given components.
+		static GameObject Child(Component owner, string name, params Type[] components)
+		{
+			GameObject go = new GameObject(name, components);
+			go.transform.SetParent(owner.transform, false);
+			return go;
 		}
 
 		static void AddCamera(SceneBuilder scene)
@@ -114,7 +142,7 @@ namespace Host
 			scene.Add(typeof(EventSystem));
 			scene.Add(typeof(BasementManager), typeof(PostItManager), typeof(SafeManger), typeof(BasementCat), typeof(SoundManager));
 			SoundManager sound = scene.Get<SoundManager>();
-			foreach (string name in Sounds) sound.Clips.Add(new AudioClip { name = name });
+			sound.Clips = Sounds.Select(name => new AudioClip { name = name }).ToList();
 			scene.Activate();
 		}
 

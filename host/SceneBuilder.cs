@@ -17,6 +17,14 @@ namespace Host
 		readonly List<Component> m_Components = new List<Component>();
 		readonly List<Component> m_Own = new List<Component>();
 		readonly List<GameObject> m_Roots = new List<GameObject>();
+		readonly List<GameObject> m_Inactive = new List<GameObject>();
+
+		// Objects that the scene keeps inactive until the game shows them (panels, dialogs, games).
+		public SceneBuilder Inactive(params Type[] types)
+		{
+			foreach (Type type in types) m_Inactive.Add(Add(type.Name, type).gameObject);
+			return this;
+		}
 
 		// One object named after each type, holding that component.
 		public SceneBuilder Add(params Type[] types)
@@ -54,7 +62,7 @@ namespace Host
 		public void Activate()
 		{
 			for (int i = 0; i < m_Components.Count; i++) Fill(m_Components[i]);
-			foreach (GameObject root in m_Roots) root.SetActive(true);
+			Player.ActivateScene(m_Roots.Except(m_Inactive));
 		}
 
 		void Fill(Component c)

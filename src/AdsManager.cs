@@ -31,7 +31,7 @@ public class AdsManager : MonoBehaviour
     public Image bttnAdImage;
     private static System.Action<bool> fs;
 
-    void Start()
+    IEnumerator Start()
     {
         // The first AdsManager to start keeps the static instance; later ones do not replace it.
         if (instance == null)
@@ -45,7 +45,10 @@ public class AdsManager : MonoBehaviour
         fyberManager.enabled = true;
         fyberManager.FyberAdAvailable += AdAvailable;
         fyberManager.FyberAdFinished += VideoEnd;
-        // A new video is requested each time the cat is sent out.
+        // A new video is requested each time the cat is sent out; the cat exists once the first
+        // room has loaded.
+        while (Cat.maincat == null)
+            yield return null;
         Cat.maincat.CatSendedEvent += RequestAd;
         // 2017-04-04 (hack) postboot, give loading a chance to hog bandwidth first
         StartCoroutine(RequestAdWithDelay(10f));

@@ -11,12 +11,13 @@ public class RoomSelectorManager : MonoBehaviour
 
     /// <summary>
     /// The main scene's start: the room saved as LastCatRoom (room 0 on a new save) loads once the
-    /// scene's other Start methods have run.
+    /// scene's other Start methods have run, and the black overlay fades in on it.
     /// </summary>
     IEnumerator Start()
     {
         yield return null;
         RoomData.LoadRoom(PlayerPrefs.GetInt("LastCatRoom", 0));
+        InventoryManager.instance.FadeInRoom();
     } 
 
     public void UpdateLoaders()

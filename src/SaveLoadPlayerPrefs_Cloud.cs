@@ -368,7 +368,7 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
             AndroidMessage.Create(result.Snapshot.meta.Title, "Data: "
                                                                         + "Coins.- " + cloudData.coins + ":" + actualData.coins + " , "
                                                                         + "Gems.- " + cloudData.gems + " , "
-                                                                        + "Items in room 1: " + cloudData.intPrefs["Rooms/Room1_UNLOCKED_ITEMS_COUNT"]);
+                                                                        + "Items in room 1: " + cloudData.intPrefs.GetValueOrDefault("Rooms/Room1_UNLOCKED_ITEMS_COUNT"));
         }
     }
     /// <summary>
@@ -423,7 +423,9 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
             typeof(Dictionary<string, string>), typeof(Dictionary<string, int>),
             typeof(KeyValuePair<string, string>), typeof(KeyValuePair<string, int>),
             typeof(KeyValuePair<string, string>[]), typeof(KeyValuePair<string, int>[]),
-            EqualityComparer<string>.Default.GetType()
+            EqualityComparer<string>.Default.GetType(),
+            // On .NET 10 a Dictionary<string, …> writes its default comparer as this type instead.
+            Type.GetType("System.Collections.Generic.GenericEqualityComparer`1[System.String]")
         };
 
         public override Type BindToType(string assemblyName, string typeName)

@@ -68,6 +68,10 @@ namespace UnityEngine
 				UpgradeToRectTransform();
 				if (typeof(RectTransform).IsAssignableFrom(componentType)) return m_Transform;
 			}
+			foreach (RequireComponent r in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+			{
+				if (GetComponent(r.m_Type) == null) AddComponent(r.m_Type);
+			}
 			Component c = (Component)Activator.CreateInstance(componentType, true);
 			c.m_GameObject = this;
 			m_Components.Add(c);

@@ -45,6 +45,15 @@ namespace UnityEngine
 		// An asset for Resources.Load; the factory runs on the first load of the path.
 		public static void RegisterResource(string path, Func<Object> factory) { Resources.s_Registered[path] = factory; }
 
+		// Activates a scene's objects together, as a scene load does: every one is active before the
+		// first Awake runs, so Awake can find the others.
+		public static void ActivateScene(IEnumerable<GameObject> roots)
+		{
+			List<GameObject> list = new List<GameObject>(roots);
+			foreach (GameObject go in list) go.m_ActiveSelf = true;
+			foreach (GameObject go in list) Engine.ActivationChanged(go, false);
+		}
+
 		public static void LoadScene(int buildIndex) { SceneManagement.SceneManager.LoadSceneNow(buildIndex); }
 
 		public static void Step() { Engine.Step(FrameTime); }

@@ -52,6 +52,7 @@ namespace UnityEngine.Events
 
 namespace UnityEngine.UI
 {
+	[RequireComponent(typeof(CanvasRenderer))]
 	public abstract class Graphic : EventSystems.UIBehaviour
 	{
 		public Color color = Color.white;
