@@ -20,7 +20,7 @@ namespace Host
 		static List<KeyValuePair<FieldInfo, object>> s_Statics;
 
 		// The names SoundManager must hold: every sound the game plays.
-		public static readonly string[] Sounds = { "Bell", "Coin get", "Eat Treat", "Lucky", "New Cat", "Poof", "Pop1", "Share", "TAP", "long meow", "pop2", "purr", "tap2" };
+		public static readonly string[] Sounds = { "Bell", "Coin get", "Eat Treat", "Lucky", "New Cat", "Poof", "Pop1", "Share", "TAP", "long meow", "meow1", "meow2", "pop2", "purr", "tap2" };
 
 		// The cat's face sprites, by the names the game asks for.
 		static readonly string[] CatFaces = { "a1", "a2", "b1", "b2", "c1", "c2", "d1", "d2", "eata1", "eata2", "eatb1", "eatb2", "peta", "peta1", "petb1", "petb2", "petc1", "petc2" };
@@ -110,15 +110,30 @@ namespace Host
 			games.miniGamesButtons = RoomData.Rooms.Select(room => new Sprite { name = room }).ToArray();
 			Cat cat = scene.Get<Cat>();
 			cat.gameObject.AddComponent<Animator>();
+			cat.Delays = new[]
+			{
+				Delay(30, DelayType.Seconds, DelayGroup.Tutorial), Delay(2, DelayType.Minutes, DelayGroup.Tutorial),
+				Delay(10, DelayType.Minutes, DelayGroup.Tutorial), Delay(1, DelayType.Hours, DelayGroup.Long),
+				Delay(2, DelayType.Hours, DelayGroup.Long), Delay(4, DelayType.Hours, DelayGroup.Long),
+			};
 			cat.catSkin = Child(cat, "catSkin", typeof(SpriteRenderer));
 			cat.fakeCat = Child(cat, "fakeCat", typeof(Animator));
 			cat.fakeCatSkin = Child(cat.fakeCat.GetComponent<Animator>(), "fakeCatSkin", typeof(SpriteRenderer));
 			cat.fakeCat.SetActive(false);
+			cat.gameObject.AddComponent<BoxCollider2D>().size = new Vector2(2f, 3f);
+			InventoryManager inventory = scene.Get<InventoryManager>();
+			inventory.Shower = Child(inventory, "Shower", typeof(SpriteRenderer));
+			inventory.Shower.SetActive(false);
+			scene.Part<OnCoinEnable>("Bell", cat, true);
+			GoldenCatManager golden = scene.Get<GoldenCatManager>();
+			golden.GoldenCats = Enumerable.Range(0, 3).Select(i => scene.Part<TapperGoldenCat>("GoldenCat" + i, golden, false).gameObject).ToArray();
 			SaleButton sale = scene.Get<SaleButton>();
 			sale.SaleNodes = Enumerable.Range(0, 4).Select(i => Child(sale, "Sale" + i)).ToArray();
 			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
 			scene.Activate();
 		}
+
+		static DelayPair Delay(int value, DelayType type, DelayGroup group) { return new DelayPair { Value = value, delay = type, group = group }; }
 
 		// A child object of the scene's, with the given components.
 		static GameObject Child(Component owner, string name, params Type[] components)

@@ -44,6 +44,17 @@ namespace Host
 			return c;
 		}
 
+		// A part of another object of the scene (a button in a panel, say), filled like the others.
+		public T Part<T>(string name, Component parent, bool active) where T : Component
+		{
+			GameObject go = new GameObject(name);
+			go.SetActive(active);
+			go.transform.SetParent(parent.transform, false);
+			T c = go.AddComponent<T>();
+			m_Components.Add(c);
+			return c;
+		}
+
 		public T Get<T>() where T : Component { return m_Own.OfType<T>().First(); }
 
 		internal static IEnumerable<FieldInfo> SerializedFields(Type type)

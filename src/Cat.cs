@@ -366,6 +366,8 @@ public class Cat : MonoBehaviour {
 
     public void TriggerCatSkinBought()
     {
+        if (CatSkinBought != null)
+            CatSkinBought();
     }
 
     public void ForceCatReturn()

@@ -18,7 +18,7 @@ public static class CatDataManager
         // Parsing uses the current culture, matching the culture-dependent ToString in
         // SaveReturnTime; a save read under a different culture may fail to parse and throw.
         if (PlayerPrefs.HasKey("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName))//load return time
-            returnDate = DateTime.Parse(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName), CultureInfo.CurrentCulture, DateTimeStyles.AssumeUniversal);
+            returnDate = DateTime.Parse(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
 
         return returnDate;
     }
@@ -31,7 +31,7 @@ public static class CatDataManager
         DateTime returnDate = DateTime.MinValue;
 
         if (PlayerPrefs.HasKey("moneyforcollege.txt?tag=CatWantsFish" + LevelName))//load return time
-            returnDate = DateTime.Parse(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + LevelName), CultureInfo.CurrentCulture, DateTimeStyles.AssumeUniversal);
+            returnDate = DateTime.Parse(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + LevelName), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
 
         return returnDate;
     }
@@ -136,7 +136,7 @@ public static class CatDataManager
         if (PlayerPrefs.HasKey("LastTutorialPath"))
             PlayerPrefs.SetInt("moneyforcollege.txt?tag=WhoAmI" + RoomData.LoadName, SpriteId);
         // This path is written on every call, even when the sprite id write is skipped.
-        PlayerPrefs.SetString("CatTutorialPath", Application.persistentDataPath);
+        PlayerPrefs.SetString("LastTutorialPath", Application.persistentDataPath);
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ public static class DateEvents
 
     public static DateTime StringToDate(string iDate)
     {
-        return DateTime.Parse(iDate, CultureInfo.CurrentCulture, DateTimeStyles.AssumeUniversal);
+        return DateTime.Parse(iDate, CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
     }
     #endregion
     #region key-methods

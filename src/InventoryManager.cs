@@ -315,7 +315,8 @@ public class InventoryManager : MonoBehaviour
 
     void UpdateBuyRandomButton()
     {
-        
+        // With every cat of the room owned there is none left to buy, and the button goes away.
+        BuyRandomButton.gameObject.SetActive(itemManager.LockedSkins == null || itemManager.LockedSkins.Count > 0);
     }
 
     public void EnableNewCatShare()

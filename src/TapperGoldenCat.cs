@@ -30,6 +30,7 @@ public class TapperGoldenCat : MonoBehaviour
 		// coin.
 		if (Tapped == false) 
 		{
+			Tapped = true;
 			GoldenCatManager.instance.UpdateTime ();
 			StartCoroutine (DisableAfterTime ());
 		}

@@ -235,6 +235,13 @@ namespace UnityEngine
 	{
 		public Vector2 size = Vector2.one;
 		public Vector2 offset;
+
+		internal bool Contains(Vector3 point)
+		{
+			Vector3 scale = transform.lossyScale;
+			Vector3 centre = transform.position + Vector3.Scale(offset, scale);
+			return Mathf.Abs(point.x - centre.x) <= Mathf.Abs(size.x * scale.x) / 2f && Mathf.Abs(point.y - centre.y) <= Mathf.Abs(size.y * scale.y) / 2f;
+		}
 	}
 
 	[Serializable]

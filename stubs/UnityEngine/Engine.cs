@@ -42,6 +42,7 @@ namespace UnityEngine
 			PendingSceneLoad = null;
 			AsyncLoads.Clear();
 			s_NextFrame.Clear();
+			s_Hovered.Clear();
 			CurrentSceneHandle = 0;
 		}
 
@@ -215,6 +216,7 @@ namespace UnityEngine
 			Broadcast("FixedUpdate");
 			ResumeCoroutines(c => c.m_Wait is WaitForFixedUpdate);
 			RunPendingStarts();
+			MouseEvents();
 			Broadcast("Update");
 			RunInvokes();
 			ResumeCoroutines(ReadyInUpdate);
@@ -237,6 +239,40 @@ namespace UnityEngine
 				op.m_Complete();
 				op.progress = 1f;
 				op.isDone = true;
+			}
+		}
+
+		// OnMouseOver, OnMouseExit and OnMouseDown for the scripts on an object whose 2D box collider
+		// is under the mouse, seen through the main camera.
+		static readonly HashSet<GameObject> s_Hovered = new HashSet<GameObject>();
+
+		static void MouseEvents()
+		{
+			Camera camera = Camera.main;
+			Vector3 point = camera == null ? Vector3.zero : camera.ScreenToWorldPoint(Input.mousePosition);
+			HashSet<GameObject> hovered = new HashSet<GameObject>();
+			if (camera != null)
+			{
+				foreach (BoxCollider2D box in FindObjects(typeof(BoxCollider2D)).Cast<BoxCollider2D>())
+				{
+					if (box.enabled && box.Contains(point)) hovered.Add(box.gameObject);
+				}
+			}
+			foreach (GameObject go in s_Hovered.Where(g => !hovered.Contains(g) && g).ToList()) SendMouse(go, "OnMouseExit");
+			foreach (GameObject go in hovered)
+			{
+				if (Input.GetMouseButtonDown(0)) SendMouse(go, "OnMouseDown");
+				SendMouse(go, "OnMouseOver");
+			}
+			s_Hovered.Clear();
+			s_Hovered.UnionWith(hovered);
+		}
+
+		static void SendMouse(GameObject go, string message)
+		{
+			foreach (MonoBehaviour mb in go.LiveComponents.OfType<MonoBehaviour>().ToArray())
+			{
+				if (mb.isActiveAndEnabled) Call(mb, message);
 			}
 		}
 

@@ -24,6 +24,16 @@ namespace Game.Tests
 			Host.GameHost.Start();
 		}
 
+		// A tap on a handler, as the scene's button delivers it; one frame runs after it.
+		protected static object Tap(string handler) { return Host.Commands.Tap(handler); }
+
+		// Quits (saving the prefs) and starts again on the same save.
+		protected static void Restart()
+		{
+			Player.Quit();
+			Host.GameHost.Start();
+		}
+
 		protected static void AssertNoErrors()
 		{
 			Assert.True(Player.Errors.Count == 0, string.Join("\n", Player.Errors.Take(3)));
