@@ -98,6 +98,9 @@ namespace Host
 		{
 			Component own = m_Own.FirstOrDefault(type.IsInstanceOfType);
 			if (own != null) return own;
+			// A GameObject field named after one of the scene's components is that component's object.
+			own = m_Own.FirstOrDefault(c => type == typeof(GameObject) && c.GetType().Name == name);
+			if (own != null) return own.gameObject;
 			if (type == typeof(GameObject))
 			{
 				GameObject go = new GameObject(name);

@@ -316,7 +316,7 @@ public class InventoryManager : MonoBehaviour
     void UpdateBuyRandomButton()
     {
         // With every cat of the room owned there is none left to buy, and the button goes away.
-        BuyRandomButton.gameObject.SetActive(itemManager.LockedSkins == null || itemManager.LockedSkins.Count > 0);
+        BuyRandomButton.gameObject.SetActive(itemManager.UnlockedSkins == null || itemManager.UnlockedSkins.Count < SpriteManager.instance.GetCatCount());
     }
 
     public void EnableNewCatShare()

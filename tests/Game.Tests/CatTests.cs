@@ -81,5 +81,192 @@ namespace Game.Tests
 			Assert.Single(ItemManager.instance.UnlockedItems);
 			AssertNoErrors();
 		}
+	
+		[Fact]
+		public void ALuckyTripUsesTheLuck()
+		{
+			PastTheTutorial();
+			Start();
+			ItemManager.instance.AddLuck(3);
+			Tap("Cat.MouseDown");
+			Tap("Cat.LuckyTravel");
+			Assert.Equal(0, ItemManager.instance.CurrentLuck);
+			Assert.Equal(eCatState.Hidden, Cat.maincat.currentState);
+			Assert.True(CatDataManager.WasKleptoing());
+			AssertNoErrors();
+		}
+
+		static void CatAway()
+		{
+			PastTheTutorial();
+			PlayerPrefs.SetInt("CatIsBad", 1);
+			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddHours(2).ToString());
+			PlayerPrefs.SetInt("LastId", 1);
+		}
+
+		[Fact]
+		public void TheBellCallsTheCatFreeOnceThenFor100Coins()
+		{
+			CatAway();
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 150);
+			Start();
+			Assert.Equal(eCatState.Hidden, Cat.maincat.currentState);
+			Tap("OnCoinEnable.CallBellPopUp");
+			Player.Wait(1.5f);
+			Assert.Equal(eCatState.Shown, Cat.maincat.currentState);
+			Assert.Equal(150, ItemManager.instance.GetCoins());
+
+			Tap("Cat.MouseUp");
+			Player.Wait(2f);
+			int coins = ItemManager.instance.GetCoins();
+			Tap("Cat.MouseDown");
+			Tap("Cat.NormalTravel");
+			Tap("OnCoinEnable.CallBellPopUp");
+			Assert.True(InventoryManager.instance.questionBox.gameObject.activeSelf);
+			Tap("QuestionBox.CallYesAction");
+			Player.Wait(1.5f);
+			Assert.Equal(eCatState.Shown, Cat.maincat.currentState);
+			Assert.Equal(coins - 100, ItemManager.instance.GetCoins());
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void AWatchedVideoCallsTheCatHome()
+		{
+			CatAway();
+			Start();
+			Player.Wait(11f);
+			Assert.True(AdsManager.instance.adReady);
+			Tap("AdsManager.ShowVideo true");
+			Player.Wait(1f);
+			Assert.Equal(eCatState.Shown, Cat.maincat.currentState);
+			AssertNoErrors();
+		}
+
+		// Holds the mouse on the cat for the given time.
+		static void HoldOnCat(float seconds)
+		{
+			Input.SetMouseButton(0, true, Camera.main.WorldToScreenPoint(Cat.maincat.transform.position));
+			Player.Wait(seconds);
+			Input.SetMouseButton(0, false, Input.mousePosition);
+			Player.Step();
+		}
+
+		[Fact]
+		public void PettingFeedingAndWashingRaiseHappinessUpTo100()
+		{
+			Start();
+			Tap("InventoryManager.EnableCatPetting");
+			HoldOnCat(3f);
+			int petted = ItemManager.instance.HappyLevel;
+			Assert.InRange(petted, 4, 20);
+			Player.Wait(5f);
+			Assert.False(Cat.maincat.onPurr);
+
+			Tap("InventoryManager.EnableCatFedding");
+			HoldOnCat(3f);
+			int fed = ItemManager.instance.HappyLevel;
+			Assert.InRange(fed - petted, 31, 46);
+			Assert.False(Cat.maincat.onFeed);
+
+			Tap("InventoryManager.EnableCatWashing");
+			HoldOnCat(7f);
+			Assert.True(ItemManager.instance.HappyLevel > fed);
+			Player.Wait(1f);
+			Assert.False(Cat.maincat.onWash);
+
+			for (int i = 0; i < 3; i++)
+			{
+				Tap("InventoryManager.EnableCatFedding");
+				HoldOnCat(3f);
+			}
+			Assert.Equal(ItemManager.MaxHappyLevel, ItemManager.instance.HappyLevel);
+			Assert.Equal(100, PlayerPrefs.GetInt("SmileValue"));
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void TheGoldenCatGivesACoinATapForTenSeconds()
+		{
+			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 19);
+			PlayerPrefs.SetString("LastGoldDate", DateTime.Now.AddHours(-11).ToString());
+			Start();
+			GameObject golden = GoldenCatManager.instance.activeGoldenCat;
+			Assert.True(golden.activeInHierarchy);
+			Tap("TapperGoldenCat.MouseDown");
+			Player.Wait(6f);
+			Tap("TapperGoldenCat.MouseDown");
+			Tap("TapperGoldenCat.MouseDown");
+			Assert.Equal(3, ItemManager.instance.GetCoins());
+			Player.Wait(4.5f);
+			Assert.False(golden.activeInHierarchy);
+			Assert.Null(GoldenCatManager.instance.activeGoldenCat);
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void ACatIsBoughtWithGemsAtHomeAndAway()
+		{
+			PastTheTutorial();
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 9);
+			Start();
+			int shown = Cat.maincat.catSkin.GetComponent<SpriteRenderer>().sprite.GetInstanceID();
+			bool bought = false;
+			Cat.maincat.CatSkinBought += () => bought = true;
+			Tap("InventoryManager.BuyRandomCatSkin");
+			Player.Wait(2f);
+			Assert.True(bought);
+			Assert.Equal(5, ItemManager.instance.GetGems());
+			Assert.Equal(2, ItemManager.instance.UnlockedSkins.Count);
+			Assert.Equal(eCatState.Shown, Cat.maincat.currentState);
+			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDS_" + PlayerPrefs.GetInt("LastCatUnlocked")));
+
+			Tap("Cat.MouseDown");
+			Tap("Cat.NormalTravel");
+			Tap("InventoryManager.BuyRandomCatSkin");
+			Player.Wait(3f);
+			Assert.Equal(1, ItemManager.instance.GetGems());
+			Assert.Equal(3, ItemManager.instance.UnlockedSkins.Count);
+			Assert.Equal(eCatState.Hidden, Cat.maincat.currentState);
+			Assert.False(Cat.maincat.fakeCat.activeSelf);
+
+			Tap("InventoryManager.BuyRandomCatSkin");
+			Assert.Equal(1, ItemManager.instance.GetGems());
+			Assert.True(InventoryManager.instance.Shop.activeSelf);
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void TheBuyButtonGoesAwayWhenEveryCatIsOwned()
+		{
+			for (int i = 0; i < 99; i++) PlayerPrefs.SetInt("UNLOCKEDS_" + i, 1);
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 9);
+			CatAway();
+			Start();
+			Assert.True(InventoryManager.instance.BuyRandomButton.gameObject.activeSelf);
+			Tap("InventoryManager.BuyRandomCatSkin");
+			Player.Wait(2f);
+			Assert.Equal(100, ItemManager.instance.UnlockedSkins.Count);
+			Assert.False(InventoryManager.instance.BuyRandomButton.gameObject.activeSelf);
+		}
+	
+		[Fact]
+		public void AnOwnedSkinChosenInTheAlbumIsShownAndKept()
+		{
+			PastTheTutorial();
+			PlayerPrefs.SetInt("UNLOCKEDS_2", 1);
+			Start();
+			UnityEngine.UI.Image card = new GameObject("card", typeof(UnityEngine.UI.Image)).GetComponent<UnityEngine.UI.Image>();
+			card.sprite = new Sprite { name = "skin-3" };
+			Cat.maincat.SetSprite(card);
+			Player.Wait(1.5f);
+			Assert.Same(card.sprite, Cat.maincat.mRenderer.sprite);
+			Assert.Equal(2, PlayerPrefs.GetInt("moneyforcollege.txt?tag=WhoAmI"));
+			Assert.False(RoomData.LoadLocked);
+
+			Restart();
+			Assert.Equal("skin-3", Cat.maincat.mRenderer.sprite.name);
+			AssertNoErrors();
+		}
 	}
 }
