@@ -90,13 +90,15 @@ namespace Host
 			SceneBuilder scene = new SceneBuilder();
 			AddCamera(scene);
 			scene.Add(typeof(EventSystem));
-			// MiniGameManager's Start waits for SpriteManager's, so it comes before it.
-			scene.Add(typeof(RoomSelectorManager), typeof(MiniGameManager), typeof(InventoryManager), typeof(ItemManager), typeof(Cat),
-				typeof(CatDressManager), typeof(SpriteManager), typeof(SoundManager), typeof(ParticleManager), typeof(RoomsUI), typeof(BannerManagger),
-				typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager), typeof(AdjustPurchaseManager), typeof(CustomAnaliticsEvents),
-				typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud), typeof(RewardedCalendar), typeof(SpecialDeal),
-				typeof(SceneNameManager), typeof(GoldenCatManager), typeof(HiResCreenShots), typeof(MivoMex),
-				typeof(ItemBubble), typeof(SaleButton), typeof(SceneFadeInOut));
+			// The project's script execution order: the managers that set their instance in Start
+			// first, then RoomSelectorManager, whose Start loads the room, then the scripts whose
+			// Start uses the loaded room and its cat.
+			scene.Add(typeof(SoundManager), typeof(InventoryManager), typeof(ItemManager), typeof(SpriteManager), typeof(ParticleManager),
+				typeof(SceneNameManager), typeof(Cat), typeof(CatDressManager), typeof(RoomSelectorManager));
+			scene.Add(typeof(MiniGameManager), typeof(BannerManagger), typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager),
+				typeof(AdjustPurchaseManager), typeof(CustomAnaliticsEvents), typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud),
+				typeof(RewardedCalendar), typeof(SpecialDeal), typeof(GoldenCatManager), typeof(HiResCreenShots), typeof(MivoMex),
+				typeof(ItemBubble), typeof(SaleButton), typeof(SceneFadeInOut), typeof(PostItManager), typeof(SafeManger), typeof(OpenBasement));
 			scene.Inactive(typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4), typeof(MiniGame6), typeof(MiniGame9),
 				typeof(DresserManager), typeof(HouseRoomUI), typeof(SettingsManager), typeof(QuestionBox), typeof(Assets.Scripts.AlertBox),
 				typeof(BioManager), typeof(NewCatShare));
@@ -130,7 +132,63 @@ namespace Host
 			SaleButton sale = scene.Get<SaleButton>();
 			sale.SaleNodes = Enumerable.Range(0, 4).Select(i => Child(sale, "Sale" + i)).ToArray();
 			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
+			BuildRoomSelector(scene, inventory);
+			// The room's background, 20.48 by 15.36 units, bounds the camera.
+			CameraDrag drag = scene.Get<CameraDrag>();
+			drag.RoomBG = Child(drag, "RoomBG", typeof(SpriteRenderer)).GetComponent<SpriteRenderer>();
+			drag.RoomBG.sprite = new Sprite { name = "RoomBG", texture = new Texture2D(2048, 1536) };
+			SceneNameManager names = scene.Get<SceneNameManager>();
+			names.sceneNameUI = Child(names, "sceneNameUI", typeof(RectTransform), typeof(CanvasGroup));
 			scene.Activate();
+			// Fields the game sets as it plays, which the scene leaves empty.
+			scene.Get<ItemManager>().lastItem = null;
+			golden.activeGoldenCat = null;
+		}
+
+		// The room selector panel: the house browser with its room cards, and the room buttons.
+		static void BuildRoomSelector(SceneBuilder scene, InventoryManager inventory)
+		{
+			HouseRoomUI houses = scene.Get<HouseRoomUI>();
+			inventory.RoomSelector = houses.gameObject;
+			houses.roomsPerHouse = Houses();
+			houses.houseShadows = RoomData.Rooms.Select(room => Child(houses, "Shadow " + room)).ToArray();
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			houses.roomPrefab = scene.Part<RoomsUI>("RoomCard", prefabs.transform, true);
+			houses.roomPrefab.gameObject.AddComponent<Button>();
+			RoomSelectorManager selector = scene.Get<RoomSelectorManager>();
+			selector.Loaders = Enumerable.Range(0, RoomData.Rooms.Length).Select(i =>
+			{
+				ButtonLoadRoom loader = scene.Part<ButtonLoadRoom>("Load " + RoomData.Rooms[i], houses, true);
+				loader.gameObject.AddComponent<Button>();
+				loader.RoomToLoad = RoomData.Rooms[i];
+				loader.IDLevelLock = i;
+				loader.UnlockRoomId = Math.Max(i - 1, 0);
+				return loader;
+			}).ToArray();
+			PostItManager postIts = scene.Get<PostItManager>();
+			postIts.postIts = Enumerable.Range(0, 4).Select(i => scene.Part<Image>("PostIt" + i, postIts, true)).ToArray();
+			postIts.hints = Enumerable.Range(0, 4).Select(i => new Sprite { name = "hint" + i }).ToArray();
+		}
+
+		// The houses of the selector: house 0 holds the basement, houses 1 to 3 three rooms each.
+		// A room's price falls to its discount once more than half the room before it is
+		// collected, and to nothing once all of it is.
+		static HousesForm[] Houses()
+		{
+			List<HousesForm> houses = new List<HousesForm> { new HousesForm { rooms = new[] { new RoomsForm { name = "Basement", prefsData = string.Empty } } } };
+			for (int house = 0; house < 3; house++)
+			{
+				houses.Add(new HousesForm
+				{
+					rooms = Enumerable.Range(house * 3, 3).Select(i => new RoomsForm
+					{
+						name = "Room" + (i + 1), prefsData = RoomData.Rooms[i], roomImg = new Sprite { name = "room" + (i + 1) },
+						idLevelLock = i, unlockRoomId = Math.Max(i - 1, 0), currentPrice = 25, discountPrice = 15,
+					}).ToArray(),
+				});
+			}
+			return houses.ToArray();
 		}
 
 		static DelayPair Delay(int value, DelayType type, DelayGroup group) { return new DelayPair { Value = value, delay = type, group = group }; }
@@ -155,9 +213,16 @@ namespace Host
 			SceneBuilder scene = new SceneBuilder();
 			AddCamera(scene);
 			scene.Add(typeof(EventSystem));
-			scene.Add(typeof(BasementManager), typeof(PostItManager), typeof(SafeManger), typeof(BasementCat), typeof(SoundManager));
+			scene.Add(typeof(BasementManager), typeof(BasementCat), typeof(SoundManager), typeof(SceneFadeInOut));
 			SoundManager sound = scene.Get<SoundManager>();
 			sound.Clips = Sounds.Select(name => new AudioClip { name = name }).ToList();
+			// The basement's four rooms, a camera target each, and the last room's items.
+			BasementManager basement = scene.Get<BasementManager>();
+			basement.RoomParts = Enumerable.Range(0, 4).Select(i => Child(basement, "BasementRoom" + i)).ToArray();
+			foreach (GameObject part in basement.RoomParts) part.SetActive(false);
+			basement.CameraTargets = Enumerable.Range(0, 4).Select(i => Child(basement, "Target" + i).transform).ToArray();
+			basement.roomsUnlocked = new bool[4];
+			basement.lastRoomItems = Enumerable.Range(0, 3).Select(i => Child(basement, "Item" + i)).ToArray();
 			scene.Activate();
 		}
 

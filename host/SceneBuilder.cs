@@ -45,11 +45,13 @@ namespace Host
 		}
 
 		// A part of another object of the scene (a button in a panel, say), filled like the others.
-		public T Part<T>(string name, Component parent, bool active) where T : Component
+		public T Part<T>(string name, Component parent, bool active) where T : Component { return Part<T>(name, parent.transform, active); }
+
+		public T Part<T>(string name, Transform parent, bool active) where T : Component
 		{
 			GameObject go = new GameObject(name);
 			go.SetActive(active);
-			go.transform.SetParent(parent.transform, false);
+			go.transform.SetParent(parent, false);
 			T c = go.AddComponent<T>();
 			m_Components.Add(c);
 			return c;

@@ -31,7 +31,7 @@ public class AdsManager : MonoBehaviour
     public Image bttnAdImage;
     private static System.Action<bool> fs;
 
-    IEnumerator Start()
+    void Start()
     {
         // The first AdsManager to start keeps the static instance; later ones do not replace it.
         if (instance == null)
@@ -45,10 +45,7 @@ public class AdsManager : MonoBehaviour
         fyberManager.enabled = true;
         fyberManager.FyberAdAvailable += AdAvailable;
         fyberManager.FyberAdFinished += VideoEnd;
-        // A new video is requested each time the cat is sent out; the cat exists once the first
-        // room has loaded.
-        while (Cat.maincat == null)
-            yield return null;
+        // A new video is requested each time the cat is sent out.
         Cat.maincat.CatSendedEvent += RequestAd;
         // 2017-04-04 (hack) postboot, give loading a chance to hog bandwidth first
         StartCoroutine(RequestAdWithDelay(10f));

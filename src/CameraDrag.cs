@@ -31,7 +31,7 @@ public class CameraDrag : MonoBehaviour {
         {
             item.gameObject.SetActive(true);
 
-            StartCoroutine(DelayedCatItemTap());
+            ItemManager.instance.StartCoroutine(DelayedCatItemTap());
 
             if (!ItemManager.instance.UnlockedItems.Contains(item.ID))
             {
@@ -49,7 +49,9 @@ public class CameraDrag : MonoBehaviour {
         {
             ItemManager.instance.TriggerDuplicatedItem();
 
-            StartCoroutine(DelayedCatItemTap());
+            // Run by the item manager, so a drag that stops this camera's coroutines cannot leave
+            // LoadLocked set or the duplicate unpaid.
+            ItemManager.instance.StartCoroutine(DelayedCatItemTap());
         }
         else
         {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Collections;
 
 public class RoomSelectorManager : MonoBehaviour
 {
@@ -10,19 +9,28 @@ public class RoomSelectorManager : MonoBehaviour
     public ButtonLoadRoom[] Loaders;
 
     /// <summary>
-    /// The main scene's start: the room saved as LastCatRoom (room 0 on a new save) loads once the
-    /// scene's other Start methods have run, and the black overlay fades in on it.
+    /// The main scene's start: the room saved as LastCatRoom (room 0 on a new save) loads, and the
+    /// black overlay fades in on it. It runs before the other Start methods of the scene, which
+    /// use the loaded room and its cat.
     /// </summary>
-    IEnumerator Start()
+    void Start()
     {
-        yield return null;
         RoomData.LoadRoom(PlayerPrefs.GetInt("LastCatRoom", 0));
-        InventoryManager.instance.FadeInRoom();
+        FindObjectOfType<InventoryManager>().FadeInRoom();
     } 
 
     public void UpdateLoaders()
     {
-        
+        // Each button works out its state (current room, price, discount, free) when it is
+        // enabled, so the ones on show are enabled anew; hidden ones do it when shown.
+        for (int i = 0; i < Loaders.Length; i++)
+        {
+            if (Loaders[i].gameObject.activeInHierarchy)
+            {
+                Loaders[i].gameObject.SetActive(false);
+                Loaders[i].gameObject.SetActive(true);
+            }
+        }
     }
 
 

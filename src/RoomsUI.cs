@@ -199,9 +199,9 @@ public class RoomsUI : MonoBehaviour
                 }
                 else
                 {
+                    // Toggling the selector hides it, this panel with it.
                     InventoryManager.instance.ToggleRoomSelector();
                     InventoryManager.instance.EnableShop();
-                    ((HouseRoomUI[])FindObjectsOfType(typeof(HouseRoomUI)))[0].gameObject.SetActive(false);
                 }
             }
             else

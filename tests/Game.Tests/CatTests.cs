@@ -76,7 +76,12 @@ namespace Game.Tests
 			PlayerPrefs.SetInt("UNLOCKEDI_5", 1);
 			Start();
 			Tap("Cat.MouseUp");
+			// A drag of the room right after the reveal neither loses the coins nor keeps travel locked.
+			Input.SetMouseButton(0, true, new Vector3(100, 600));
+			Player.Step();
+			Input.SetMouseButton(0, false, new Vector3(200, 600));
 			Player.Wait(1f);
+			Assert.False(RoomData.LoadLocked);
 			Assert.InRange(ItemManager.instance.GetCoins(), 15, 29);
 			Assert.Single(ItemManager.instance.UnlockedItems);
 			AssertNoErrors();

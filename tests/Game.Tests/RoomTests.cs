@@ -1,0 +1,231 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+	public class RoomTests : GameTest
+	{
+		static HouseRoomUI OpenSelector()
+		{
+			Tap("InventoryManager.ToggleRoomSelector");
+			return UnityEngine.Object.FindObjectOfType<HouseRoomUI>();
+		}
+
+		// The card of the given room, in the house on show (three rooms a house).
+		static RoomsUI Card(HouseRoomUI houses, int room) { return houses.roomWrapper.GetChild(room % 3).GetComponent<RoomsUI>(); }
+
+		static ButtonLoadRoom Loader(int room) { return UnityEngine.Object.FindObjectOfType<RoomSelectorManager>().Loaders[room]; }
+
+		[Fact]
+		public void TravelToAnUnlockedRoomRefreshesTheRoomButtons()
+		{
+			PlayerPrefs.SetInt("Rooms/Room2", 1);
+			Start();
+			int changed = -1;
+			RoomData.RoomChangeEvent += room => changed = room;
+			OpenSelector();
+			Assert.False(Loader(0).GetComponent<Button>().interactable);
+			Loader(1).CallLoad(1);
+			Player.Wait(3f);
+			Assert.Equal(1, RoomData.CurrentRoomIndex);
+			Assert.Equal(1, changed);
+			Assert.True(Loader(0).GetComponent<Button>().interactable);
+			Assert.False(Loader(1).GetComponent<Button>().interactable);
+
+			HouseRoomUI houses = UnityEngine.Object.FindObjectOfType<HouseRoomUI>();
+			Card(houses, 0).ClickRoom();
+			Assert.False(houses.gameObject.activeSelf);
+			Player.Wait(3f);
+			Assert.Equal(0, RoomData.CurrentRoomIndex);
+			Assert.Equal(0, PlayerPrefs.GetInt("LastCatRoom"));
+			Assert.False(InventoryManager.instance.LoadOverlay.gameObject.activeSelf);
+			AssertNoErrors();
+		}
+
+		// Every item of the first room collected.
+		static void FirstRoomComplete()
+		{
+			PlayerPrefs.SetString("LastTutorialPath", "save");
+			for (int id = 1; id <= 162; id++) PlayerPrefs.SetInt("UNLOCKEDI_" + id, 1);
+		}
+
+		static void Buy(int room)
+		{
+			Card(OpenSelector(), room).ClickRoom();
+		}
+
+		[Fact]
+		public void ARoomIsUnlockedForGemsAndItsDealStarts()
+		{
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 30);
+			Start();
+			Buy(2);
+			Assert.True(InventoryManager.instance.questionBox.gameObject.activeSelf);
+			Tap("QuestionBox.CallYesAction");
+			Player.Wait(2.5f);
+			Assert.Equal(5, ItemManager.instance.GetGems());
+			Assert.Equal(1, PlayerPrefs.GetInt("Rooms/Room3"));
+			Assert.Equal(3, PlayerPrefs.GetInt("LastUnlockedRoom"));
+			Assert.Equal(2, RoomData.CurrentRoomIndex);
+			Assert.True(DateEvents.GetDate("SpecialDealDate") > DateTime.Now.AddHours(23));
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void TheRoomPriceFallsWithTheItemsCollectedInTheRoomBefore()
+		{
+			PlayerPrefs.SetInt("Rooms/Room2", 1);
+			PlayerPrefs.SetInt("Rooms/Room2_UNLOCKED_ITEMS_COUNT", 55);
+			FirstRoomComplete();
+			Start();
+			HouseRoomUI houses = OpenSelector();
+			Assert.Equal("15", Card(houses, 2).gemsCost.text);
+			Assert.Equal("60", Card(houses, 2).discountTxt.text);
+			Assert.True(Card(houses, 2).discountImg.gameObject.activeSelf);
+
+			PlayerPrefs.DeleteKey("Rooms/Room2");
+			Tap("HouseRoomUI.MoveHorizontal 0");
+			Assert.Equal("Free!", Card(houses, 1).gemsCost.text);
+			Card(houses, 1).ClickRoom();
+			Tap("QuestionBox.CallYesAction");
+			Player.Wait(2.5f);
+			Assert.Equal(0, ItemManager.instance.GetGems());
+			Assert.Equal(1, RoomData.CurrentRoomIndex);
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void TooFewGemsOpenTheShopAndACancelLeavesTheRoomLocked()
+		{
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 24);
+			Start();
+			Buy(1);
+			Assert.True(InventoryManager.instance.Shop.activeSelf);
+			Assert.False(UnityEngine.Object.FindObjectOfType<HouseRoomUI>());
+
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 30);
+			Restart();
+			Buy(1);
+			Tap("QuestionBox.CallNoAction");
+			Player.Wait(2f);
+			Assert.False(PlayerPrefs.HasKey("Rooms/Room2"));
+			Assert.Equal(30, ItemManager.instance.GetGems());
+			Assert.Equal(0, RoomData.CurrentRoomIndex);
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void HousesAreBrowsedWithTheirCardsAndBadges()
+		{
+			PlayerPrefs.SetInt("Rooms/Room2", 1);
+			PlayerPrefs.SetInt("CatIsBadRooms/Room2/", 1);
+			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFishRooms/Room2/", DateTime.Now.AddHours(1).ToString());
+			PlayerPrefs.SetInt("UNLOCKEDS_4Rooms/Room2/", 1);
+			Start();
+			HouseRoomUI houses = OpenSelector();
+			Assert.Equal("1 / 30", Card(houses, 1).catsCount.text);
+			Assert.Equal("0 / 108", Card(houses, 1).itemsCount.text);
+			Assert.True(Card(houses, 1).catOut.activeSelf);
+			Assert.True(Card(houses, 2).blocked.activeSelf);
+
+			Input.SetMouseButton(0, true, new Vector3(600, 600));
+			Player.Step();
+			Input.SetMouseButton(0, false, new Vector3(300, 600));
+			Player.Frames(20);
+			Assert.Equal(2, PlayerPrefs.GetInt("HouseUIItterator"));
+			Assert.Equal(-275f, houses.houseWrapper.anchoredPosition.x, 1);
+			Assert.Equal("4", Card(houses, 3).roomNmbr.text);
+			Tap("HouseRoomUI.ToogleVertical");
+			Player.Frames(20);
+			Assert.Equal(153f, houses.roomWrapper.anchoredPosition.y, 1);
+			Tap("HouseRoomUI.MoveHorizontal -1");
+			Tap("HouseRoomUI.MoveHorizontal -1");
+			Assert.Equal("Basement", houses.roomsPerHouse[PlayerPrefs.GetInt("HouseUIItterator")].rooms[0].name);
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void ACompletedRoomShowsItsHintAndPostIt()
+		{
+			FirstRoomComplete();
+			Start();
+			PostItManager postIts = UnityEngine.Object.FindObjectOfType<PostItManager>();
+			Assert.True(postIts.postIts[0].gameObject.activeSelf);
+			Assert.False(postIts.postIts[1].gameObject.activeSelf);
+			HouseRoomUI houses = OpenSelector();
+			Assert.True(Card(houses, 0).hintGO.activeSelf);
+			Assert.Equal(1, PlayerPrefs.GetInt("POST_IT_UNLOCKED_00"));
+			Card(houses, 0).ClickHint();
+			Assert.True(postIts.wrapper.activeSelf);
+			Assert.Same(postIts.hints[0], postIts.hint.sprite);
+			Assert.False(houses.gameObject.activeSelf);
+			AssertNoErrors();
+		}
+
+		static void Type(string text)
+		{
+			SafeManger safe = UnityEngine.Object.FindObjectOfType<SafeManger>();
+			InputField field = (InputField)typeof(SafeManger).GetField("field", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(safe);
+			field.text = text;
+			Tap("SafeManger.TryReward");
+		}
+
+		[Fact]
+		public void BasementKeysAreTakenInOrderAndTheBasementIsVisitedAndLeft()
+		{
+			Start();
+			Type("catnapped");
+			Assert.False(PlayerPrefs.HasKey("BASEMENTKEY_catnapped"));
+			Type("Help");
+			Player.Step();
+			Assert.Equal(1, PlayerPrefs.GetInt("BASEMENTKEY_help"));
+			BasementManager basement = UnityEngine.Object.FindObjectOfType<BasementManager>();
+			Assert.True(basement.RoomParts[0].activeSelf);
+			Assert.False(basement.RoomParts[1].activeSelf);
+			Assert.Null(UnityEngine.Object.FindObjectOfType<InventoryManager>());
+
+			Tap("BasementManager.ReturnToRooms");
+			Player.Wait(1f);
+			Assert.Single(UnityEngine.Object.FindObjectsOfType<InventoryManager>());
+			Assert.Equal(0, RoomData.CurrentRoomIndex);
+			Assert.NotNull(Cat.maincat);
+
+			Tap("OpenBasement.SendToBasement");
+			Player.Step();
+			Assert.NotNull(UnityEngine.Object.FindObjectOfType<BasementManager>());
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void TheCameraDragsWithinTheRoomAndACatsLabelOpensItsBio()
+		{
+			PlayerPrefs.SetInt("UNLOCKEDS_6", 1);
+			Start();
+			Input.SetMouseButton(0, true, new Vector3(360, 640));
+			Player.Step();
+			Input.SetMouse(new Vector3(2000, 640));
+			Player.Step();
+			Assert.Equal(-10.24f + 5f * 720 / 1280, Camera.main.transform.position.x, 2);
+			Input.SetMouseButton(0, false, new Vector3(2000, 640));
+			Player.Step();
+
+			SceneCat cat = ItemManager.instance.RoomCats[6];
+			Assert.True(cat.gameObject.activeSelf);
+			cat.OnPointerClick(null);
+			SceneNameManager names = SceneNameManager.instance;
+			Assert.True(names.sceneNameUI.activeSelf);
+			Assert.Equal(BioManager.GetCatName(7), names.sceneNameTxt.text);
+			Tap("SceneNameManager.EnableBio");
+			AssertNoErrors();
+			BioManager bio = names.bioManager;
+			Assert.True(bio.gameObject.activeSelf);
+			Assert.Equal(InventoryType.skins, InventoryManager.instance.currentType);
+			Assert.Equal(LocalizeText.GetTextOnRowBIO(Google2u.Cats.rowIds.skin_7), bio.BioArea.text);
+			AssertNoErrors();
+		}
+	}
+}
