@@ -133,6 +133,13 @@ namespace Host
 			sale.SaleNodes = Enumerable.Range(0, 4).Select(i => Child(sale, "Sale" + i)).ToArray();
 			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
 			BuildRoomSelector(scene, inventory);
+			// The three timed room deals, and a tween for each store product's payout.
+			SpecialDeal deal = scene.Get<SpecialDeal>();
+			deal.deals = Enumerable.Range(0, 3).Select(i => Child(deal, "Deal" + i)).ToArray();
+			ItemManager items = scene.Get<ItemManager>();
+			items.IAPTweens = ZenmeNo.ZenmeNoManager._productsAndroid.Select(id => scene.Part<ScaleTweener>(id, items, true)).ToArray();
+			ZenmeNo.ZenmeNoManager store = scene.Get<ZenmeNo.ZenmeNoManager>();
+			for (int i = 0; i < ZenmeNo.ZenmeNoManager._productsAndroid.Length; i++) scene.Part<ZenmeNo.StoreProduct>("Price" + i, store, true).index = i;
 			// The room's background, 20.48 by 15.36 units, bounds the camera.
 			CameraDrag drag = scene.Get<CameraDrag>();
 			drag.RoomBG = Child(drag, "RoomBG", typeof(SpriteRenderer)).GetComponent<SpriteRenderer>();
@@ -141,7 +148,7 @@ namespace Host
 			names.sceneNameUI = Child(names, "sceneNameUI", typeof(RectTransform), typeof(CanvasGroup));
 			scene.Activate();
 			// Fields the game sets as it plays, which the scene leaves empty.
-			scene.Get<ItemManager>().lastItem = null;
+			items.lastItem = null;
 			golden.activeGoldenCat = null;
 		}
 

@@ -136,6 +136,8 @@ namespace Host
 		internal static object Deserialized(Type type, object value, int depth)
 		{
 			if (type == typeof(string)) return value ?? string.Empty;
+			// The scene's tween curves: a short bump up and back, 0.3 s long.
+			if (type == typeof(AnimationCurve)) return new AnimationCurve { keys = new[] { new Keyframe(0f, 0f), new Keyframe(0.15f, 0.2f), new Keyframe(0.3f, 0f) } };
 			if (type.IsArray) return value ?? Array.CreateInstance(type.GetElementType(), 0);
 			if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) return value ?? Activator.CreateInstance(type);
 			if (type.IsClass && type.IsSerializable && !type.IsAbstract && depth < 4)

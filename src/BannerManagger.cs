@@ -225,6 +225,7 @@ public class BannerManagger : MonoBehaviour {
 			yield return new WaitForSeconds (130f);
 			if (!AdBanner.activeInHierarchy && !AdBellBanner.activeInHierarchy && Cat.maincat.currentState == eCatState.Hidden)
 			{
+				EnableAdBanner();
 			}
 		}
 	}
@@ -265,6 +266,7 @@ public class BannerManagger : MonoBehaviour {
 			{
 				if (Cat.TheftCount % 3 == 0)
 				{
+					StartCoroutine(ShowCatBuyBannerDelay());
 				}
 			}
 		}

@@ -77,6 +77,9 @@ public class CustomAnaliticsEvents : MonoBehaviour
 
     public static void TipLuckEvent()
     {
+        string EventName = "Tip Luck";
+        Dictionary<string, object> dic = new Dictionary<string, object>();
+        Analytics.CustomEvent(EventName, dic);
     }
 
     public static void RateUsBad()

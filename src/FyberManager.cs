@@ -118,6 +118,9 @@ public class FyberManager : MonoBehaviour {
 			if(FyberAdFinished != null){
 				FyberAdFinished();
 			}
+		}else if(AdsManager.instance != null){
+			// A video closed before its end pays nothing, but it is no longer playing.
+			AdsManager.instance.adPlaying = false;
 		}
 
 		StartVideoRequestLoop();

@@ -214,12 +214,13 @@ void OnApplicationPause (bool pauseStatus)
 		}
 	}
 
+	/// <summary>
+	/// Runs right after DailyAdCoinCall, which has already scheduled the next reward, so it does not
+	/// ask whether the reward is ready.
+	/// </summary>
 	private void DailyGemCoinCall(int count)
 	{
-		if (isDailyRewardReady)
-		{
-			ParticleManager.instance.SpawnBunch(count,adChestTweener.transform.position,true,adChestTweener);
-		}
+		ParticleManager.instance.SpawnBunch(count,adChestTweener.transform.position,true,adChestTweener);
 	}
 
 	/// <summary>

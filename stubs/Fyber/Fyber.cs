@@ -1,6 +1,7 @@
 // Stand-in for the Fyber ads SDK (FyberPlugin, FyberPlugin.Android), an ad service. A rewarded video
 // is offered (AdAvailable) on the frame after it is requested; shown, it starts and reports that it
-// was watched to the end (AdFinished with "CLOSE_FINISHED") through the game's callbacks.
+// was watched to the end (AdFinished with "CLOSE_FINISHED") through the game's callbacks, unless a
+// test has set Ad.WatchedToEnd to false.
 using System;
 
 namespace FyberPlugin
@@ -22,13 +23,16 @@ namespace FyberPlugin
 
 	public class Ad
 	{
+		// For a test's own use: a video closed before its end.
+		public static bool WatchedToEnd = true;
+
 		public AdFormat AdFormat { get; internal set; }
 
 		public void Start()
 		{
 			UnityEngine.Debug.Log("Fyber stand-in: showing " + AdFormat);
 			FyberCallback.Raise(FyberCallback.AdStarted, this);
-			FyberCallback.Raise(FyberCallback.AdFinished, new AdResult { Message = "CLOSE_FINISHED", AdFormat = AdFormat });
+			FyberCallback.Raise(FyberCallback.AdFinished, new AdResult { Message = WatchedToEnd ? "CLOSE_FINISHED" : "CLOSE_ABORTED", AdFormat = AdFormat });
 		}
 	}
 

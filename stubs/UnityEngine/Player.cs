@@ -112,6 +112,7 @@ namespace UnityEngine
 			FyberPlugin.FyberCallback.NativeError = null;
 			FyberPlugin.FyberCallback.AdStarted = null;
 			FyberPlugin.FyberCallback.AdFinished = null;
+			FyberPlugin.Ad.WatchedToEnd = true;
 			Kiip.Reset();
 			PermissionsManager.Reset();
 			AndroidSocialGate.Shares.Clear();
