@@ -123,6 +123,10 @@ namespace Host
 			cat.fakeCatSkin = Child(cat.fakeCat.GetComponent<Animator>(), "fakeCatSkin", typeof(SpriteRenderer));
 			cat.fakeCat.SetActive(false);
 			cat.gameObject.AddComponent<BoxCollider2D>().size = new Vector2(2f, 3f);
+			// The travel menu, with its lucky-trip button showing the luck.
+			cat.TravelMenuUI = Child(cat, "TravelMenuUI");
+			cat.TravelMenuUI.SetActive(false);
+			scene.Part<SetEnabledOnLuck>("LuckyTravel", cat.TravelMenuUI.transform, true).gameObject.AddComponent<Button>();
 			InventoryManager inventory = scene.Get<InventoryManager>();
 			inventory.Shower = Child(inventory, "Shower", typeof(SpriteRenderer));
 			inventory.Shower.SetActive(false);
@@ -133,6 +137,10 @@ namespace Host
 			sale.SaleNodes = Enumerable.Range(0, 4).Select(i => Child(sale, "Sale" + i)).ToArray();
 			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
 			BuildRoomSelector(scene, inventory);
+			BuildAlbum(scene, inventory);
+			// The screenshot camera renders into its own texture.
+			Camera shots = scene.Get<HiResCreenShots>().gameObject.AddComponent<Camera>();
+			shots.targetTexture = new RenderTexture();
 			// The three timed room deals, and a tween for each store product's payout.
 			SpecialDeal deal = scene.Get<SpecialDeal>();
 			deal.deals = Enumerable.Range(0, 3).Select(i => Child(deal, "Deal" + i)).ToArray();
@@ -176,6 +184,37 @@ namespace Host
 			PostItManager postIts = scene.Get<PostItManager>();
 			postIts.postIts = Enumerable.Range(0, 4).Select(i => scene.Part<Image>("PostIt" + i, postIts, true)).ToArray();
 			postIts.hints = Enumerable.Range(0, 4).Select(i => new Sprite { name = "hint" + i }).ToArray();
+		}
+
+		// The album: one window for the cats' and the items' books, with two linked page chunks of
+		// nine cells each, and a row of page bubbles for each book.
+		static void BuildAlbum(SceneBuilder scene, InventoryManager inventory)
+		{
+			GameObject album = Child(inventory, "Album");
+			album.SetActive(false);
+			inventory.InventoryCats = inventory.InventoryItems = album;
+			InventoryScrollChunk[] chunks = Enumerable.Range(0, 2).Select(i =>
+			{
+				InventoryScrollChunk chunk = scene.Part<InventoryScrollChunk>("Chunk" + i, album.transform, true);
+				chunk.gameObject.AddComponent<RectTransform>();
+				chunk.OriginalPage = i;
+				chunk.Mirrors = Enumerable.Range(0, 9).Select(k =>
+				{
+					Image cell = scene.Part<Image>("Cell" + k, chunk, true);
+					Child(cell, "Badge");
+					return cell;
+				}).ToArray();
+				return chunk;
+			}).ToArray();
+			foreach (InventoryScrollChunk chunk in chunks) chunk.canShowParticle = true;
+			chunks[0].linkedChunk = chunks[1];
+			chunks[1].linkedChunk = chunks[0];
+			inventory.InventoryDragManager = chunks;
+			scene.Part<OnSwipe>("Swipe", album.transform, true);
+			inventory.ItemBubblesNode = Child(inventory, "ItemBubbles", typeof(RectTransform));
+			inventory.CatBubblesNode = Child(inventory, "CatBubbles", typeof(RectTransform));
+			inventory.PositionItemBubbles = Enumerable.Range(0, 18).Select(i => scene.Part<Image>("ItemBubble" + i, inventory.ItemBubblesNode.transform, true)).ToArray();
+			inventory.PositionCatBubbles = Enumerable.Range(0, 12).Select(i => scene.Part<Image>("CatBubble" + i, inventory.CatBubblesNode.transform, true)).ToArray();
 		}
 
 		// The houses of the selector: house 0 holds the basement, houses 1 to 3 three rooms each.

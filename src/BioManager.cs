@@ -348,7 +348,8 @@ public class BioManager : MonoBehaviour {
 			return ItemManager.instance.RoomItems.ContainsKey(NextID) ? ItemManager.instance.RoomItems[NextID].holdeableSprite : null;
 		}
 		
-		// This pass keeps 9999 and returns null when the current id is the highest.
+		// Nothing above the current id, so wrap to the smallest unlocked id below it; with only the
+		// current id unlocked NextID stays 9999 and the result is null.
 		foreach(int ItemID in ItemManager.instance.UnlockedItems)
 		{
 			if (ItemID != CurrentPos)

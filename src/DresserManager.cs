@@ -766,7 +766,7 @@ public class DresserManager : MonoBehaviour {
         }
         else if (CurrentPage < 0)
         {
-            CurrentPage = maxPages - 1;
+            CurrentPage = Mathf.Max(maxPages - 1, 0);
             iChunk.CurrentPage = CurrentPage;
         }
 

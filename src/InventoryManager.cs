@@ -306,6 +306,8 @@ public class InventoryManager : MonoBehaviour
         {
             ItemManager.instance.UseCoins(1);
             ItemManager.instance.AddLuck(1);
+            if (UpdateLuckEvent != null)
+                UpdateLuckEvent(Mathf.RoundToInt(ItemManager.instance.GetFixedLuck() * 100));
             // The particles are switched off and on again so the effect restarts on every tap.
             LuckyParticles.SetActive(false);
             LuckyParticles.SetActive(true);

@@ -36,14 +36,11 @@ namespace Assets.Scripts
 
         void Update()
         {
-            // Escape runs the same action as OK, and only while this object is active, since
-            // Update does not run otherwise.
+            // Escape counts as OK, closing the box and running its action, and only while this
+            // object is active, since Update does not run otherwise.
             if (Input.GetKeyUp(KeyCode.Escape))
             {
-                if (ContinueAction != null)
-                {
-                    ContinueAction();
-                }
+                OnOkAction();
             }
         }
     }
