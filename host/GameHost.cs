@@ -138,6 +138,7 @@ namespace Host
 			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
 			BuildRoomSelector(scene, inventory);
 			BuildAlbum(scene, inventory);
+			BuildBoutique(scene, inventory);
 			// The screenshot camera renders into its own texture.
 			Camera shots = scene.Get<HiResCreenShots>().gameObject.AddComponent<Camera>();
 			shots.targetTexture = new RenderTexture();
@@ -158,6 +159,7 @@ namespace Host
 			// Fields the game sets as it plays, which the scene leaves empty.
 			items.lastItem = null;
 			golden.activeGoldenCat = null;
+			scene.Get<DresserManager>().LastTab = null;
 		}
 
 		// The room selector panel: the house browser with its room cards, and the room buttons.
@@ -215,6 +217,69 @@ namespace Host
 			inventory.CatBubblesNode = Child(inventory, "CatBubbles", typeof(RectTransform));
 			inventory.PositionItemBubbles = Enumerable.Range(0, 18).Select(i => scene.Part<Image>("ItemBubble" + i, inventory.ItemBubblesNode.transform, true)).ToArray();
 			inventory.PositionCatBubbles = Enumerable.Range(0, 12).Select(i => scene.Part<Image>("CatBubble" + i, inventory.CatBubblesNode.transform, true)).ToArray();
+		}
+
+		// The boutique and dresser panel: four slot tabs, a basket label and a preview per slot, two
+		// pages of sixteen store items, and the catalogue of wearables (twenty a slot, every fourth
+		// paid in gems).
+		static void BuildBoutique(SceneBuilder scene, InventoryManager inventory)
+		{
+			DresserManager dresser = scene.Get<DresserManager>();
+			inventory.Boutique = dresser.gameObject;
+			dresser.TabButtons = Enumerable.Range(0, 4).Select(i =>
+			{
+				Button tab = scene.Part<Button>("Tab" + i, dresser, true);
+				Child(tab, "Face", typeof(Image));
+				return tab;
+			}).ToArray();
+			dresser.Tabs = dresser.TabButtons;
+			dresser.CheckoutLabels = Enumerable.Range(0, 4).Select(i =>
+			{
+				GameObject label = Child(dresser, "Checkout" + i);
+				Child(label.GetComponent<Transform>().gameObject.AddComponent<Text>(), "Price");
+				Child(label.transform, "Frame");
+				Child(label.transform, "Shadow");
+				Child(label.transform, "Currency", typeof(Image));
+				label.SetActive(false);
+				return label;
+			}).ToArray();
+			dresser.CatPreviewWears = Enumerable.Range(0, 4).Select(i => scene.Part<Image>("Wear" + i, dresser, true)).ToArray();
+			dresser.PriceTags = Enumerable.Range(0, 4).Select(i => Child(dresser, "PriceTag" + i)).ToArray();
+			dresser.Backgrounds = new[] { Color.white, Color.black };
+			dresser.SolidColor = new[] { Color.white, Color.black };
+			dresser.ToggleImages = Enumerable.Range(0, 2).Select(i => scene.Part<Image>("Toggle" + i, dresser, true)).ToArray();
+			dresser.TypeSprites = new[] { new Sprite { name = "boutique" }, new Sprite { name = "dresser" } };
+			dresser.Chunks = Enumerable.Range(0, 2).Select(i =>
+			{
+				InventoryScrollChunk1 chunk = scene.Part<InventoryScrollChunk1>("StorePage" + i, dresser, true);
+				chunk.gameObject.AddComponent<RectTransform>();
+				chunk.CurrentPage = i;
+				chunk.StoreItems = Enumerable.Range(0, 16).Select(k => scene.Part<StoreItem>("Item" + k, chunk, true)).ToArray();
+				return chunk;
+			}).ToArray();
+			scene.Part<OnSwipe>("Swipe", dresser, true);
+			CatDressManager dress = scene.Get<CatDressManager>();
+			dress.HatItems = Wearables(eSlotDressType.hat);
+			dress.GlassItems = Wearables(eSlotDressType.glass);
+			dress.DressItems = Wearables(eSlotDressType.dress);
+			dress.TailItems = Wearables(eSlotDressType.tail);
+		}
+
+		static List<DressPair> Wearables(eSlotDressType slot)
+		{
+			return Enumerable.Range(0, 20).Select(i =>
+			{
+				DressPair pair = (DressPair)RuntimeHelpers.GetUninitializedObject(typeof(DressPair));
+				pair.Name = slot + " " + i;
+				pair.spritename = slot + "-" + i;
+				pair.ID = i;
+				pair.dressType = slot;
+				pair.Price = i % 4 == 3 ? 5 : 10 + i;
+				pair.currencyType = i % 4 == 3 ? eCurrency.gems : eCurrency.coins;
+				pair.mState = eStoreItemState.avaiable;
+				pair.AndroidStoreID = pair.IOSStoreID = string.Empty;
+				return pair;
+			}).ToList();
 		}
 
 		// The houses of the selector: house 0 holds the basement, houses 1 to 3 three rooms each.

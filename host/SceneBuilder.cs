@@ -112,6 +112,8 @@ namespace Host
 			}
 			if (typeof(Component).IsAssignableFrom(type))
 			{
+				// A placeholder's reference to its own kind is left empty, so it does not nest forever.
+				if (type.Assembly != typeof(MonoBehaviour).Assembly && owner.GetComponent(type) != null && !m_Own.Contains(owner.GetComponent(type))) return null;
 				GameObject go = new GameObject(name);
 				go.SetActive(false);
 				go.transform.SetParent(owner.transform, false);
@@ -142,7 +144,8 @@ namespace Host
 			if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) return value ?? Activator.CreateInstance(type);
 			if (type.IsClass && type.IsSerializable && !type.IsAbstract && depth < 4)
 			{
-				if (value == null) value = Activator.CreateInstance(type, true);
+				if (value == null) value = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+					? Activator.CreateInstance(type, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
 				foreach (FieldInfo f in SerializedFields(type))
 				{
 					if (!typeof(Object).IsAssignableFrom(f.FieldType)) f.SetValue(value, Deserialized(f.FieldType, f.GetValue(value), depth + 1));

@@ -587,7 +587,7 @@ namespace UnityEngine
 			}
 			if (type.IsSerializable && !(value is Delegate))
 			{
-				object copy = Activator.CreateInstance(type, true);
+				object copy = System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
 				foreach (FieldInfo f in CopiedFields(type, false)) f.SetValue(copy, CopyValue(f.GetValue(value), map));
 				return copy;
 			}
