@@ -98,7 +98,8 @@ namespace Host
 			scene.Add(typeof(MiniGameManager), typeof(BannerManagger), typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager),
 				typeof(AdjustPurchaseManager), typeof(CustomAnaliticsEvents), typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud),
 				typeof(RewardedCalendar), typeof(SpecialDeal), typeof(GoldenCatManager), typeof(HiResCreenShots), typeof(MivoMex),
-				typeof(ItemBubble), typeof(SaleButton), typeof(SceneFadeInOut), typeof(PostItManager), typeof(SafeManger), typeof(OpenBasement));
+				typeof(ItemBubble), typeof(SaleButton), typeof(SceneFadeInOut), typeof(PostItManager), typeof(SafeManger), typeof(OpenBasement),
+				typeof(HyperCheats.EnableCheatsOnBuild));
 			scene.Inactive(typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4), typeof(MiniGame6), typeof(MiniGame9),
 				typeof(DresserManager), typeof(HouseRoomUI), typeof(SettingsManager), typeof(QuestionBox), typeof(Assets.Scripts.AlertBox),
 				typeof(BioManager), typeof(NewCatShare));
@@ -139,6 +140,15 @@ namespace Host
 			BuildRoomSelector(scene, inventory);
 			BuildAlbum(scene, inventory);
 			BuildBoutique(scene, inventory);
+			// The settings panel and its localized labels; the game services and link buttons.
+			SettingsManager settings = scene.Get<SettingsManager>();
+			inventory.Settings = settings.gameObject;
+			scene.Part<LocalizeText>("SoundLabel", settings, true).Row = Google2u.Sheet1.rowIds.settings_sound;
+			scene.Part<LocalizeText>("LanguageLabel", settings, true).Row = Google2u.Sheet1.rowIds.settings_language;
+			scene.Part<InitPlayServicesButton>("PlayServices", inventory, true);
+			scene.Part<LocalizeText>("RoomsLabel", inventory, true).Row = Google2u.Sheet1.rowIds.rooms;
+			scene.Part<OnTapOpenURL>("MoreGames", settings, true);
+			scene.Part<OnClickSendToWeb>("Web", settings, true);
 			// The screenshot camera renders into its own texture.
 			Camera shots = scene.Get<HiResCreenShots>().gameObject.AddComponent<Camera>();
 			shots.targetTexture = new RenderTexture();

@@ -15,13 +15,13 @@ namespace HyperCheats
         }
 
         /// <summary>
-        /// The loop is inclusive, so it touches indices 0 through count, one past count.
+        /// Cat ids run from 0 to count-1.
         /// </summary>
         public static void UnlockAllCatsInRoom(int room)
         {
             int end = RoomData.RoomsCatsCount[room];
 
-            for (int i = 0; i <= end; i++)
+            for (int i = 0; i < end; i++)
             {
                 UnlockCat(room, i);
             }
