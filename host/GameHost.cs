@@ -137,9 +137,13 @@ namespace Host
 			SaleButton sale = scene.Get<SaleButton>();
 			sale.SaleNodes = Enumerable.Range(0, 4).Select(i => Child(sale, "Sale" + i)).ToArray();
 			foreach (GameObject node in sale.SaleNodes) node.SetActive(false);
-			BuildRoomSelector(scene, inventory);
+			// The scene's prefabs sit under an inactive holder, so only their copies play.
+			GameObject prefabs = new GameObject("Prefabs");
+			prefabs.SetActive(false);
+			BuildRoomSelector(scene, inventory, prefabs);
 			BuildAlbum(scene, inventory);
 			BuildBoutique(scene, inventory);
+			BuildMiniGames(scene, prefabs);
 			// The settings panel and its localized labels; the game services and link buttons.
 			SettingsManager settings = scene.Get<SettingsManager>();
 			inventory.Settings = settings.gameObject;
@@ -173,14 +177,12 @@ namespace Host
 		}
 
 		// The room selector panel: the house browser with its room cards, and the room buttons.
-		static void BuildRoomSelector(SceneBuilder scene, InventoryManager inventory)
+		static void BuildRoomSelector(SceneBuilder scene, InventoryManager inventory, GameObject prefabs)
 		{
 			HouseRoomUI houses = scene.Get<HouseRoomUI>();
 			inventory.RoomSelector = houses.gameObject;
 			houses.roomsPerHouse = Houses();
 			houses.houseShadows = RoomData.Rooms.Select(room => Child(houses, "Shadow " + room)).ToArray();
-			GameObject prefabs = new GameObject("Prefabs");
-			prefabs.SetActive(false);
 			houses.roomPrefab = scene.Part<RoomsUI>("RoomCard", prefabs.transform, true);
 			houses.roomPrefab.gameObject.AddComponent<Button>();
 			RoomSelectorManager selector = scene.Get<RoomSelectorManager>();
@@ -290,6 +292,62 @@ namespace Host
 				pair.AndroidStoreID = pair.IOSStoreID = string.Empty;
 				return pair;
 			}).ToList();
+		}
+
+		// The mini games by room, with their prefabs and the sprites their tables index. Rooms 5 to 7
+		// play the bubble popper.
+		static void BuildMiniGames(SceneBuilder scene, GameObject prefabs)
+		{
+			MiniGame1 popper = scene.Get<MiniGame1>();
+			popper.prefab = scene.Part<BubblePopper>("Bubble", prefabs.transform, true);
+			popper.prefab.gameObject.AddComponent<Image>();
+			popper.prefab.gameObject.AddComponent<Animator>();
+			popper.prefab.PopReward = Enumerable.Range(0, 3).Select(i => new Sprite { name = "reward" + i }).ToList();
+
+			MiniGame2 hungry = scene.Get<MiniGame2>();
+			hungry.FoodPrefab = scene.Part<MinigameFoodItem>("Food", prefabs.transform, true).gameObject;
+			hungry.FoodPrefab.AddComponent<Image>();
+			hungry.facesUrls = new[] { "Rooms/Room2/Sprites/MiniGame/face1", "Rooms/Room2/Sprites/MiniGame/face2" };
+			hungry.changeFoodSpeed = 0.1f;
+
+			MiniGame3 fishing = scene.Get<MiniGame3>();
+			fishing.armFish = Child(fishing, "ArmFish", typeof(Image));
+			fishing.fishCount = 12;
+			fishing.armSpeed = 20f;
+			fishing.destinationY = -300f;
+			fishing.fishes = Enumerable.Range(0, 3).Select(i => Child(fishing, "Fish" + i, typeof(Image), typeof(MiniGameItem))).ToArray();
+
+			MiniGame4 attack = scene.Get<MiniGame4>();
+			attack.gameObject.AddComponent<RectTransform>().sizeDelta = new Vector2(720f, 1280f);
+			attack.enemies = Enumerable.Range(0, 3).Select(i => scene.Part<Image>("Enemy" + i, attack, true)).ToArray();
+			foreach (Image enemy in attack.enemies) enemy.gameObject.AddComponent<MiniGameItem>();
+			attack.enemiesUrls = Enumerable.Range(1, 7).Select(i => "Rooms/Room4/Sprites/MiniGame/enemy" + i).ToArray();
+			attack.playerIdleFramesUrls = new[] { "Rooms/Room4/Sprites/MiniGame/idle1", "Rooms/Room4/Sprites/MiniGame/idle2" };
+			attack.playerAttackFramesUrls = Enumerable.Range(1, 4).Select(i => "Rooms/Room4/Sprites/MiniGame/attack" + i).ToArray();
+			attack.enemiesSpeed = 2f;
+			attack.enemiesSpawnTime = 1.5f;
+			attack.hitTime = 0.2f;
+			attack.buttonInterval = 1f;
+			attack.leftLimit = attack.rightLimit = 80f;
+			attack.button = scene.Part<ScaleOnEnable>("AttackButton", attack, true).gameObject;
+			attack.button.AddComponent<RectTransform>();
+
+			MiniGame6 balloons = scene.Get<MiniGame6>();
+			balloons.CatPaw = Child(balloons, "CatPaw", typeof(Image));
+			balloons.BalloonPrefab = scene.Part<MiniGameBallonItem>("Balloon", prefabs.transform, true).gameObject;
+			balloons.BalloonPrefab.AddComponent<RectTransform>();
+
+			MiniGame9 moles = scene.Get<MiniGame9>();
+			moles.molePrefab = scene.Part<MiniGameWhackAMoleItem>("Mole", prefabs.transform, true);
+			moles.molePrefab.animSprites = new[] { new Sprite { name = "hole" }, new Sprite { name = "peek" } };
+			moles.molePrefab.moleCoinGem = Enumerable.Range(0, 6).Select(i => new Sprite { name = "mole" + i }).Concat(new[] { new Sprite { name = "coin" }, new Sprite { name = "gem" } }).ToArray();
+			moles.molePrefab.mole = Child(moles.molePrefab, "MoleFace", typeof(Image), typeof(Animator)).GetComponent<Animator>();
+			moles.minDistanceBetweenSpawns = 50f;
+			moles.bottomRightPivot = Child(moles, "BottomRight").transform;
+			moles.bottomRightPivot.localPosition = new Vector3(300f, -300f);
+
+			MiniGameManager games = scene.Get<MiniGameManager>();
+			games.minigames = new Component[] { popper, hungry, fishing, attack, popper, popper, popper, balloons, moles }.Select(c => c.gameObject).ToArray();
 		}
 
 		// The houses of the selector: house 0 holds the basement, houses 1 to 3 three rooms each.

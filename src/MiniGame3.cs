@@ -150,7 +150,7 @@ public class MiniGame3: MonoBehaviour
 			tmpSizeDelta.x += speed*2;
 
 			ui.transform.localPosition = tmpLocalP;
-			ui.transform.localPosition = tmpAnchorP;
+			ui.anchoredPosition = tmpAnchorP;
 			ui.sizeDelta = tmpSizeDelta;
 
 			yield return new WaitForFixedUpdate();
@@ -261,7 +261,7 @@ public class MiniGame3: MonoBehaviour
 				// The step is 1 unit per fixed update, so a full crossing of 640 units takes 640
 				// fixed steps.
 				fish.transform.localPosition = new Vector2(fish.transform.localPosition.x+1, fish.transform.localPosition.y);
-				fish.anchoredPosition = new Vector2(fish.transform.localPosition.x +1, fish.transform.localPosition.y);
+				fish.anchoredPosition = new Vector2(fish.transform.localPosition.x, fish.transform.localPosition.y);
 
 				yield return new WaitForFixedUpdate();
 			}
@@ -282,7 +282,7 @@ public class MiniGame3: MonoBehaviour
 			while(fish.transform.localPosition.x > -320)
 			{
 				fish.transform.localPosition = new Vector2(fish.transform.localPosition.x-1, fish.transform.localPosition.y);
-				fish.anchoredPosition = new Vector2(fish.transform.localPosition.x -1, fish.transform.localPosition.y);
+				fish.anchoredPosition = new Vector2(fish.transform.localPosition.x, fish.transform.localPosition.y);
 
 				yield return new WaitForFixedUpdate();
 			}

@@ -53,6 +53,7 @@ public class MiniGame9 : MonoBehaviour
             // moleItterator % 4 cycles through holes; a hole still showing is moved and restarted
             // by its OnEnable.
             fourMoles[moleItterator % fourMoles.Count].transform.position = RandomVectorWithMinDistance(topLeftPivot.position, bottomRightPivot.position, minDistanceBetweenSpawns);
+            fourMoles[moleItterator % fourMoles.Count].gameObject.SetActive(false);
             fourMoles[moleItterator % fourMoles.Count].gameObject.SetActive(true);
 
             moleItterator++;

@@ -51,7 +51,12 @@ namespace UnityEngine
 		public static bool GetMouseButtonUp(int button) { return s_UpFrame[button] == Time.frameCount; }
 		public static bool GetKeyUp(KeyCode key) { int frame; return s_KeyUpFrame.TryGetValue(key, out frame) && frame == Time.frameCount; }
 
-		public static void SetMouse(Vector3 position) { mousePosition = position; }
+		// On the phone a finger is both a touch and the mouse: the first button moves touch 0 too.
+		public static void SetMouse(Vector3 position)
+		{
+			mousePosition = position;
+			if (s_Buttons[0]) SetTouches(new Touch { position = position, phase = TouchPhase.Moved });
+		}
 
 		public static void SetMouseButton(int button, bool pressed, Vector3 position)
 		{
@@ -59,6 +64,7 @@ namespace UnityEngine
 			if (s_Buttons[button] == pressed) return;
 			s_Buttons[button] = pressed;
 			(pressed ? s_DownFrame : s_UpFrame)[button] = Time.frameCount + 1;
+			if (button == 0) SetTouches(new Touch { position = position, phase = pressed ? TouchPhase.Began : TouchPhase.Ended });
 		}
 
 		public static void SetTouches(params Touch[] touches)
