@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: assets and built-in components (sprites, textures, renderers, camera,
-// audio, animator, particles, colliders, curves). Plain: nothing is drawn, played or animated; the
+// audio, animator, colliders, curves). Plain: nothing is drawn, played or animated; the
 // components keep the state the game sets and reads. Not Unity's implementation.
 using System;
 using System.IO;
@@ -106,8 +106,6 @@ namespace UnityEngine
 		public Texture2D texture = new Texture2D();
 		public Rect rect { get { return new Rect(0, 0, texture.width, texture.height); } }
 		public Bounds bounds { get { return new Bounds(Vector3.zero, new Vector3(texture.width / 100f, texture.height / 100f, 0)); } }
-
-		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return new Sprite { texture = texture }; }
 	}
 
 	public class AudioClip : Object
@@ -115,18 +113,9 @@ namespace UnityEngine
 		public float length { get { return 0.5f; } }
 	}
 
-	public class TextAsset : Object
-	{
-		public string text = string.Empty;
-	}
-
-	public class Material : Object { }
-
 	public class Renderer : Component
 	{
 		public bool enabled = true;
-		public Material material = new Material();
-		public int sortingOrder;
 
 		public virtual Bounds bounds { get { return new Bounds(transform.position, Vector3.one); } }
 	}
@@ -135,7 +124,6 @@ namespace UnityEngine
 	{
 		public Sprite sprite;
 		public Color color = Color.white;
-		public bool flipX;
 
 		public override Bounds bounds
 		{
@@ -201,7 +189,6 @@ namespace UnityEngine
 		public float volume = 1f;
 		public bool loop;
 		public bool playOnAwake = true;
-		public AudioClip clip;
 		public bool isPlaying { get; private set; }
 
 		public void Play() { isPlaying = true; }
@@ -215,18 +202,9 @@ namespace UnityEngine
 		readonly System.Collections.Generic.Dictionary<string, object> m_Parameters = new System.Collections.Generic.Dictionary<string, object>();
 
 		public void SetBool(string name, bool value) { m_Parameters[name] = value; }
-		public bool GetBool(string name) { object v; return m_Parameters.TryGetValue(name, out v) && (bool)v; }
 		public void SetTrigger(string name) { m_Parameters[name] = true; }
 		public void ResetTrigger(string name) { m_Parameters.Remove(name); }
 		public void Play(string stateName) { m_Parameters["state:" + stateName] = true; }
-	}
-
-	public class ParticleSystem : Component
-	{
-		public bool isPlaying { get; private set; }
-
-		public void Play() { isPlaying = true; }
-		public void Stop() { isPlaying = false; }
 	}
 
 	public class Collider2D : Behaviour { }
@@ -234,12 +212,11 @@ namespace UnityEngine
 	public class BoxCollider2D : Collider2D
 	{
 		public Vector2 size = Vector2.one;
-		public Vector2 offset;
 
 		internal bool Contains(Vector3 point)
 		{
 			Vector3 scale = transform.lossyScale;
-			Vector3 centre = transform.position + Vector3.Scale(offset, scale);
+			Vector3 centre = transform.position;
 			return Mathf.Abs(point.x - centre.x) <= Mathf.Abs(size.x * scale.x) / 2f && Mathf.Abs(point.y - centre.y) <= Mathf.Abs(size.y * scale.y) / 2f;
 		}
 	}

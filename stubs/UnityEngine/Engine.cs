@@ -89,13 +89,6 @@ namespace UnityEngine
 			}
 		}
 
-		internal static object CallByName(MonoBehaviour mb, string name, object value)
-		{
-			MethodInfo m = FindMethod(mb.GetType(), name);
-			if (m == null) return null;
-			return Call(mb, name, m.GetParameters().Length == 1 ? value : null);
-		}
-
 		// ---- lifecycle ----------------------------------------------------------------------------
 
 		internal static void ComponentAdded(Component c)
@@ -183,7 +176,7 @@ namespace UnityEngine
 					if (mb.m_Started || mb.m_Destroyed || !mb.isActiveAndEnabled) continue;
 					mb.m_Started = true;
 					IEnumerator routine = Call(mb, "Start") as IEnumerator;
-					if (routine != null) StartCoroutine(mb, routine, null);
+					if (routine != null) StartCoroutine(mb, routine);
 				}
 			}
 		}
@@ -233,7 +226,7 @@ namespace UnityEngine
 			foreach (AsyncOperation op in AsyncLoads.ToArray())
 			{
 				op.progress = Mathf.Min(op.progress + 0.45f, 0.9f);
-				if (op.progress < 0.9f || !op.allowSceneActivation) continue;
+				if (op.progress < 0.9f) continue;
 				if (op.m_Steps++ < 1) continue;
 				AsyncLoads.Remove(op);
 				op.m_Complete();
@@ -288,7 +281,7 @@ namespace UnityEngine
 
 		// ---- coroutines ---------------------------------------------------------------------------
 
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
 			if (routine == null) return null;
 			if (!owner.gameObject.activeInHierarchy)
@@ -296,7 +289,7 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!");
 				return null;
 			}
-			Coroutine c = new Coroutine { m_Owner = owner, m_Root = routine, m_MethodName = methodName };
+			Coroutine c = new Coroutine { m_Owner = owner, m_Root = routine };
 			c.m_Stack.Push(routine);
 			s_Coroutines.Add(c);
 			Run(c);
@@ -375,7 +368,6 @@ namespace UnityEngine
 			s_Invokes.RemoveAll(i => i.Owner == owner && (method == null || i.Method == method));
 		}
 
-		internal static bool IsInvoking(MonoBehaviour owner, string method) { return s_Invokes.Any(i => i.Owner == owner && i.Method == method); }
 
 		static void RunInvokes()
 		{

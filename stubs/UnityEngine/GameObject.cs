@@ -10,7 +10,6 @@ namespace UnityEngine
 	{
 		internal readonly List<Component> m_Components = new List<Component>();
 		internal bool m_ActiveSelf = true;
-		internal bool m_Persistent;
 		internal bool m_Asset;
 		internal int m_Scene;
 		Transform m_Transform;
@@ -59,8 +58,6 @@ namespace UnityEngine
 			Engine.ActivationChanged(this, was);
 		}
 
-		public bool CompareTag(string tag) { return this.tag == tag; }
-
 		public Component AddComponent(Type componentType)
 		{
 			if (typeof(RectTransform).IsAssignableFrom(componentType) || Engine.NeedsRectTransform(componentType))
@@ -95,9 +92,6 @@ namespace UnityEngine
 
 		public Component GetComponent(Type type) { return LiveComponents.FirstOrDefault(type.IsInstanceOfType); }
 		public T GetComponent<T>() { return LiveComponents.OfType<T>().FirstOrDefault(); }
-		public Component GetComponent(string type) { return LiveComponents.FirstOrDefault(c => c.GetType().Name == type); }
-		public Component[] GetComponents(Type type) { return LiveComponents.Where(type.IsInstanceOfType).ToArray(); }
-		public T[] GetComponents<T>() { return LiveComponents.OfType<T>().ToArray(); }
 
 		internal IEnumerable<GameObject> SelfAndDescendants(bool includeInactive)
 		{
@@ -111,39 +105,9 @@ namespace UnityEngine
 
 		public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
 		public T GetComponentInChildren<T>(bool includeInactive) { return GetComponentsInChildren<T>(includeInactive).FirstOrDefault(); }
-		public Component GetComponentInChildren(Type type) { return SelfAndDescendants(false).SelectMany(g => g.LiveComponents).FirstOrDefault(type.IsInstanceOfType); }
 		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return SelfAndDescendants(includeInactive).SelectMany(g => g.LiveComponents.OfType<T>()).ToArray(); }
 
-		public T GetComponentInParent<T>()
-		{
-			for (Transform t = m_Transform; t != null; t = t.parent)
-			{
-				T c = t.gameObject.GetComponent<T>();
-				if (c != null) return c;
-			}
-			return default(T);
-		}
-
-		public void SendMessage(string methodName) { SendMessage(methodName, null); }
-
-		public void SendMessage(string methodName, object value)
-		{
-			foreach (MonoBehaviour mb in LiveComponents.OfType<MonoBehaviour>().ToArray())
-			{
-				Engine.CallByName(mb, methodName, value);
-			}
-		}
-
-		public static GameObject Find(string name)
-		{
-			string trimmed = name.TrimStart('/');
-			return Engine.AllGameObjects.FirstOrDefault(g => g.activeInHierarchy && (name.Contains("/") ? ("/" + g.transform.Path).EndsWith("/" + trimmed) : g.name == name));
-		}
-
-		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-		public static GameObject FindGameObjectWithTag(string tag) { return Engine.AllGameObjects.FirstOrDefault(g => g.activeInHierarchy && g.tag == tag); }
-		public static GameObject[] FindGameObjectsWithTag(string tag) { return Engine.AllGameObjects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray(); }
 	}
 
 	public class Component : Object
@@ -160,17 +124,10 @@ namespace UnityEngine
 		public bool CompareTag(string tag) { return m_GameObject.tag == tag; }
 		public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
 		public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
-		public Component GetComponent(string type) { return m_GameObject.GetComponent(type); }
-		public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
-		public Component[] GetComponents(Type type) { return m_GameObject.GetComponents(type); }
 		public T GetComponentInChildren<T>() { return m_GameObject.GetComponentInChildren<T>(); }
 		public T GetComponentInChildren<T>(bool includeInactive) { return m_GameObject.GetComponentInChildren<T>(includeInactive); }
-		public Component GetComponentInChildren(Type type) { return m_GameObject.GetComponentInChildren(type); }
 		public T[] GetComponentsInChildren<T>() { return m_GameObject.GetComponentsInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return m_GameObject.GetComponentsInChildren<T>(includeInactive); }
-		public T GetComponentInParent<T>() { return m_GameObject.GetComponentInParent<T>(); }
-		public void SendMessage(string methodName) { m_GameObject.SendMessage(methodName); }
-		public void SendMessage(string methodName, object value) { m_GameObject.SendMessage(methodName, value); }
 	}
 
 	public class Behaviour : Component

@@ -36,8 +36,7 @@ namespace UnityEngine
 
 		internal static bool IsArt(Type type)
 		{
-			return type == typeof(Object) || typeof(Sprite).IsAssignableFrom(type) || typeof(Texture).IsAssignableFrom(type) || typeof(AudioClip).IsAssignableFrom(type)
-				|| typeof(TextAsset).IsAssignableFrom(type);
+			return type == typeof(Object) || typeof(Sprite).IsAssignableFrom(type) || typeof(Texture).IsAssignableFrom(type) || typeof(AudioClip).IsAssignableFrom(type);
 		}
 
 		public static void RegisterScene(int buildIndex, string name, Action build) { SceneManagement.SceneManager.Register(buildIndex, name, build); }

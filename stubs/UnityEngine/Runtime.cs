@@ -13,7 +13,6 @@ namespace UnityEngine
 		public static float time { get; private set; }
 		public static float deltaTime { get; private set; }
 		public static float timeSinceLevelLoad { get { return time - s_LevelLoadTime; } }
-		public static float realtimeSinceStartup { get { return time; } }
 		public static int frameCount { get; private set; }
 		static float s_LevelLoadTime;
 
@@ -44,7 +43,6 @@ namespace UnityEngine
 		static void Write(LogType type, string text) { Player.OnLog(type, text); }
 
 		public static void Log(object message) { Write(LogType.Log, message == null ? "Null" : message.ToString()); }
-		public static void LogWarning(object message) { Write(LogType.Warning, message == null ? "Null" : message.ToString()); }
 		public static void LogError(object message) { Write(LogType.Error, message == null ? "Null" : message.ToString()); }
 		public static void LogException(Exception exception) { Write(LogType.Exception, exception.ToString()); }
 		public static void Break() { Write(LogType.Log, "Debug.Break()"); }

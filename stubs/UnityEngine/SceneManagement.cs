@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: scene loading (UnityEngine.SceneManagement and Application.LoadLevel).
-// Loading a scene destroys the objects of the scene before (but those kept by DontDestroyOnLoad) and
+// Loading a scene destroys the objects of the scene before and
 // runs what the host registered for that build index or name. Not Unity's implementation.
 using System;
 using System.Collections.Generic;
@@ -32,7 +32,7 @@ namespace UnityEngine.SceneManagement
 		internal static void LoadSceneNow(int buildIndex)
 		{
 			if (!s_Scenes.ContainsKey(buildIndex)) throw new ArgumentException("Scene with build index " + buildIndex + " is not in the build settings");
-			foreach (GameObject go in Engine.AllGameObjects.Where(g => g.transform.parent == null && !g.m_Persistent).ToList())
+			foreach (GameObject go in Engine.AllGameObjects.Where(g => g.transform.parent == null).ToList())
 			{
 				Engine.DestroyNow(go);
 			}

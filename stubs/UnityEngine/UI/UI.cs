@@ -12,8 +12,6 @@ namespace UnityEngine.EventSystems
 
 	public class PointerEventData : BaseEventData
 	{
-		public Vector2 position;
-		public int pointerId;
 	}
 
 	public interface IEventSystemHandler { }
@@ -35,18 +33,11 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.Events
 {
-	public delegate void UnityAction();
-	public delegate void UnityAction<T0>(T0 arg0);
-
+	// Listeners are wired in the scene; the host wires none, so invoking reaches nobody.
 	[Serializable]
 	public class UnityEvent
 	{
-		readonly List<UnityAction> m_Listeners = new List<UnityAction>();
-
-		public void AddListener(UnityAction call) { m_Listeners.Add(call); }
-		public void RemoveListener(UnityAction call) { m_Listeners.Remove(call); }
-		public void RemoveAllListeners() { m_Listeners.Clear(); }
-		public void Invoke() { foreach (UnityAction call in m_Listeners.ToArray()) call(); }
+		public void Invoke() { }
 	}
 }
 
@@ -89,13 +80,7 @@ namespace UnityEngine.UI
 		public Color highlightedColor;
 	}
 
-	public class Button : Selectable
-	{
-		public ButtonClickedEvent onClick = new ButtonClickedEvent();
-
-		[Serializable]
-		public class ButtonClickedEvent : Events.UnityEvent { }
-	}
+	public class Button : Selectable { }
 
 	public class Slider : Selectable
 	{
@@ -114,7 +99,6 @@ namespace UnityEngine
 	{
 		public float alpha = 1f;
 		public bool interactable = true;
-		public bool blocksRaycasts = true;
 	}
 
 	public class CanvasRenderer : Component
