@@ -22,6 +22,21 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheLoaderShowsItsProgressAndBringsUpTheRooms()
+		{
+			Host.GameHost.Reset();
+			Player.LoadScene(0);
+			Player.Step();
+			UnityEngine.UI.Slider bar = UnityEngine.Object.FindObjectOfType<OnStartLoadGame>().emptyProgressBar;
+			float first = bar.value;
+			Player.Step();
+			Assert.True(bar.value > first && bar.value <= 0.9f);
+			Player.Frames(3);
+			Assert.Null(UnityEngine.Object.FindObjectOfType<OnStartLoadGame>());
+			Assert.NotNull(UnityEngine.Object.FindObjectOfType<InventoryManager>());
+		}
+
+		[Fact]
 		public void TheRoomSavedAsLastCatRoomLoads()
 		{
 			PlayerPrefs.SetInt("LastCatRoom", 2);
