@@ -34,6 +34,13 @@ namespace Game.Tests
 			Host.GameHost.Start();
 		}
 
+		// The code field of the safe, where the player types keys and promo codes.
+		protected static UnityEngine.UI.InputField SafeField()
+		{
+			return (UnityEngine.UI.InputField)typeof(SafeManger).GetField("field", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.GetValue(UnityEngine.Object.FindObjectOfType<SafeManger>());
+		}
+
 		protected static void AssertNoErrors()
 		{
 			Assert.True(Player.Errors.Count == 0, string.Join("\n", Player.Errors.Take(3)));

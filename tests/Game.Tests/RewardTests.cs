@@ -262,11 +262,6 @@ namespace Game.Tests
 			}
 		}
 
-		static InputField SafeField()
-		{
-			return Field<InputField>(UnityEngine.Object.FindObjectOfType<SafeManger>(), "field");
-		}
-
 		[Fact]
 		public void APromoCodePaysItsBundlesInCoinsAndGems()
 		{

@@ -168,9 +168,7 @@ namespace Game.Tests
 
 		static void Type(string text)
 		{
-			SafeManger safe = UnityEngine.Object.FindObjectOfType<SafeManger>();
-			InputField field = (InputField)typeof(SafeManger).GetField("field", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(safe);
-			field.text = text;
+			SafeField().text = text;
 			Tap("SafeManger.TryReward");
 		}
 

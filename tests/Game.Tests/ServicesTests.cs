@@ -219,8 +219,7 @@ namespace Game.Tests
 
 			PlayerPrefs.DeleteAll();
 			Host.GameHost.Start();
-			InputField field = (InputField)typeof(SafeManger).GetField("field", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(UnityEngine.Object.FindObjectOfType<SafeManger>());
-			field.text = "GimmeALLNoW";
+			SafeField().text = "GimmeALLNoW";
 			using (new PromoServerStub()) Tap("SafeManger.TryReward");
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDS_99"));
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDI_100"));
