@@ -146,6 +146,22 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ARichPlayerTakingEveryThirdTreasureIsOfferedACat()
+		{
+			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 1000);
+			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 6);
+			PlayerPrefs.SetInt("CatIsBad", 1);
+			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddMinutes(-1).ToString());
+			PlayerPrefs.SetInt("LastId", 1);
+			Start();
+			Tap("Cat.MouseUp");
+			Player.Wait(1.5f);
+			Assert.True(BannerManagger.instance.BuyCatBanner.activeSelf);
+			AssertNoErrors();
+		}
+
+		[Fact]
 		public void AnUnlockedRoomStartsADayLongDealAndEveryTwentiethTheftASale()
 		{
 			PlayerPrefs.SetString("LastTutorialPath", "save");

@@ -175,6 +175,8 @@ namespace Game.Tests
 		[Fact]
 		public void BasementKeysAreTakenInOrderAndTheBasementIsVisitedAndLeft()
 		{
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 40);
+			PlayerPrefs.SetInt("Rooms/Room2", 1);
 			Start();
 			Type("catnapped");
 			Assert.False(PlayerPrefs.HasKey("BASEMENTKEY_catnapped"));
@@ -189,7 +191,10 @@ namespace Game.Tests
 			Tap("BasementManager.ReturnToRooms");
 			Player.Wait(1f);
 			Assert.Single(UnityEngine.Object.FindObjectsOfType<InventoryManager>());
+			Assert.Single(UnityEngine.Object.FindObjectsOfType<Cat>());
 			Assert.Equal(0, RoomData.CurrentRoomIndex);
+			Assert.Equal(40, ItemManager.instance.GetCoins());
+			Assert.True(PlayerPrefs.HasKey("Rooms/Room2"));
 			Assert.NotNull(Cat.maincat);
 
 			Tap("OpenBasement.SendToBasement");
