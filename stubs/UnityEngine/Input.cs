@@ -66,7 +66,7 @@ namespace UnityEngine
 			if (button == 0) SetTouches(new Touch { position = position, phase = pressed ? TouchPhase.Began : TouchPhase.Ended });
 		}
 
-		public static void SetTouches(params Touch[] touches)
+		static void SetTouches(params Touch[] touches)
 		{
 			s_Touches = touches;
 			s_TouchFrame = Time.frameCount + 1;

@@ -65,9 +65,6 @@ namespace UnityEngine
 			while (Time.time < end) Step();
 		}
 
-		// Runs the objects' Start methods that are due, as the next frame would before its Updates.
-		public static void RunStarts() { Engine.RunPendingStarts(); }
-
 		public static void Pause(bool paused) { Engine.SendToActive("OnApplicationPause", paused); }
 
 		public static void Quit()

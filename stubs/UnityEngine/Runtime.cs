@@ -96,7 +96,6 @@ namespace UnityEngine
 
 		internal static void Reset() { s_Registered.Clear(); s_Loaded.Clear(); }
 
-		public static Object Load(string path) { return Load(path, typeof(Object)); }
 		public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
 
 		// Registered assets by path; art (sprites, textures, clips) is a blank placeholder named after

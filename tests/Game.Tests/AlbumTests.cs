@@ -10,13 +10,13 @@ namespace Game.Tests
 	{
 		static void OwnCats(params int[] cats)
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			foreach (int cat in cats) PlayerPrefs.SetInt("UNLOCKEDS_" + cat, 1);
 		}
 
 		static void OwnItems(params int[] items)
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			foreach (int item in items) PlayerPrefs.SetInt("UNLOCKEDI_" + item, 1);
 		}
 
@@ -219,10 +219,9 @@ namespace Game.Tests
 		[Fact]
 		public void TheItemBubbleSpeaksTheItemsTextOnTheCatsReturnAndOnARoomChange()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 3);
-			PlayerPrefs.SetInt("CatIsBad", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddMinutes(-1).ToString());
+			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));
 			PlayerPrefs.SetInt("LastId", 4);
 			PlayerPrefs.SetInt("IDPOP", 4);
 			Start();

@@ -18,7 +18,7 @@ namespace Game.Tests
 		[Fact]
 		public void TripsWalkTheTutorialDelaysThenPickALongOne()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 1);
 			Start();
 			Assert.InRange(SendTrip(), 115, 121);
@@ -35,7 +35,7 @@ namespace Game.Tests
 		[Fact]
 		public void OutsideTheFirstRoomATripIsLongerAndSavedUnderTheRoomsKeys()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("Rooms/Room2", 1);
 			PlayerPrefs.SetInt("LastCatRoom", 1);
 			Start();

@@ -7,9 +7,6 @@ namespace Game.Tests
 {
 	public class CatTests : GameTest
 	{
-		// A player past the tutorial, whose trips are saved.
-		static void PastTheTutorial() { PlayerPrefs.SetString("LastTutorialPath", "save"); }
-
 		[Fact]
 		public void ATripIsSentSavedAndItsReturnScheduledOnPause()
 		{
@@ -40,8 +37,7 @@ namespace Game.Tests
 		static void CatBack(int lastId, int coins, bool gem)
 		{
 			PastTheTutorial();
-			PlayerPrefs.SetInt("CatIsBad", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddMinutes(-5).ToString());
+			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-5));
 			PlayerPrefs.SetInt("LastId", lastId);
 			PlayerPrefs.SetInt("IDPOP", lastId);
 			PlayerPrefs.SetInt("CoinsToAdd", coins);
@@ -104,8 +100,7 @@ namespace Game.Tests
 		static void CatAway()
 		{
 			PastTheTutorial();
-			PlayerPrefs.SetInt("CatIsBad", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddHours(2).ToString());
+			CatOnTrip(string.Empty, TimeSpan.FromHours(2));
 			PlayerPrefs.SetInt("LastId", 1);
 		}
 

@@ -24,6 +24,17 @@ namespace Game.Tests
 			Host.GameHost.Start();
 		}
 
+		// A player past the tutorial, whose cat's trips are saved.
+		protected static void PastTheTutorial() { PlayerPrefs.SetString("LastTutorialPath", "save"); }
+
+		// A cat away on a trip from a room (its save suffix, empty for the first room), due back
+		// after the given time; a negative time means it is back already.
+		protected static void CatOnTrip(string room, TimeSpan returnsIn)
+		{
+			PlayerPrefs.SetInt("CatIsBad" + room, 1);
+			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish" + room, DateTime.Now.Add(returnsIn).ToString());
+		}
+
 		// A tap on a handler, as the scene's button delivers it; one frame runs after it.
 		protected static object Tap(string handler) { return Host.Commands.Tap(handler); }
 

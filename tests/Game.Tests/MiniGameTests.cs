@@ -44,7 +44,7 @@ namespace Game.Tests
 			Assert.Equal("33", MiniGameManager.instance.ScoreText.text);
 
 			// The cat's return ends the game; EndGame then drops that hook, as its comment says.
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			Tap("Cat.MouseDown");
 			Tap("Cat.NormalTravel");
 			Cat.maincat.ForceCatReturn();

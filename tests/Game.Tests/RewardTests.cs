@@ -126,7 +126,7 @@ namespace Game.Tests
 		[Fact]
 		public void AfterTripsTheAdBannerAndTheRatePromptShow()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 12);
 			Start();
 			Player.Wait(11f);
@@ -148,11 +148,10 @@ namespace Game.Tests
 		[Fact]
 		public void ARichPlayerTakingEveryThirdTreasureIsOfferedACat()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 1000);
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 6);
-			PlayerPrefs.SetInt("CatIsBad", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddMinutes(-1).ToString());
+			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));
 			PlayerPrefs.SetInt("LastId", 1);
 			Start();
 			Tap("Cat.MouseUp");
@@ -164,11 +163,10 @@ namespace Game.Tests
 		[Fact]
 		public void AnUnlockedRoomStartsADayLongDealAndEveryTwentiethTheftASale()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 30);
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 19);
-			PlayerPrefs.SetInt("CatIsBad", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish", DateTime.Now.AddMinutes(-1).ToString());
+			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));
 			PlayerPrefs.SetInt("LastId", 1);
 			Start();
 			Tap("InventoryManager.ToggleRoomSelector");

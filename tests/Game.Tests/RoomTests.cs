@@ -49,7 +49,7 @@ namespace Game.Tests
 		// Every item of the first room collected.
 		static void FirstRoomComplete()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			for (int id = 1; id <= 162; id++) PlayerPrefs.SetInt("UNLOCKEDI_" + id, 1);
 		}
 
@@ -122,8 +122,7 @@ namespace Game.Tests
 		public void HousesAreBrowsedWithTheirCardsAndBadges()
 		{
 			PlayerPrefs.SetInt("Rooms/Room2", 1);
-			PlayerPrefs.SetInt("CatIsBadRooms/Room2/", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFishRooms/Room2/", DateTime.Now.AddHours(1).ToString());
+			CatOnTrip("Rooms/Room2/", TimeSpan.FromHours(1));
 			PlayerPrefs.SetInt("UNLOCKEDS_4Rooms/Room2/", 1);
 			Start();
 			HouseRoomUI houses = OpenSelector();

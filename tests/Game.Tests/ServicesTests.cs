@@ -80,7 +80,7 @@ namespace Game.Tests
 		[Fact]
 		public void ASnapshotIsUploadedAndMergedIntoTheNextDevicesSave()
 		{
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 500);
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 7);
 			PlayerPrefs.SetInt("UNLOCKEDI_5", 1);
@@ -92,7 +92,7 @@ namespace Game.Tests
 			// Another device: its own prefs, the same cloud.
 			File.Delete(Path.Combine(Player.DataPath, "PlayerPrefs.json"));
 			Host.GameHost.Reset();
-			PlayerPrefs.SetString("LastTutorialPath", "save");
+			PastTheTutorial();
 			PlayerPrefs.SetInt("UNLOCKEDI_7", 1);
 			PlayerPrefs.SetInt("MiniGame", 9);
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 20);

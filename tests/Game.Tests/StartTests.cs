@@ -51,8 +51,7 @@ namespace Game.Tests
 		static void CatBackFromTrip(string room)
 		{
 			PlayerPrefs.SetInt(room, 1);
-			PlayerPrefs.SetInt("CatIsBad" + room + "/", 1);
-			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish" + room + "/", DateTime.Now.AddHours(-1).ToString());
+			CatOnTrip(room + "/", TimeSpan.FromHours(-1));
 		}
 
 		[Fact]
