@@ -98,9 +98,10 @@ namespace Host
 			scene.Add(typeof(MiniGameManager), typeof(BannerManagger), typeof(AdsManager), typeof(ZenmeNo.ZenmeNoManager),
 				typeof(AdjustPurchaseManager), typeof(CustomAnaliticsEvents), typeof(GameServicesManager), typeof(SaveLoadPlayerPrefs_Cloud),
 				typeof(RewardedCalendar), typeof(SpecialDeal), typeof(GoldenCatManager), typeof(HiResCreenShots), typeof(MivoMex),
-				typeof(ItemBubble), typeof(SaleButton), typeof(SceneFadeInOut), typeof(PostItManager), typeof(SafeManger), typeof(OpenBasement),
-				typeof(HyperCheats.EnableCheatsOnBuild));
-			scene.Inactive(typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4), typeof(MiniGame6), typeof(MiniGame9),
+				typeof(ItemBubble), typeof(SceneFadeInOut), typeof(PostItManager), typeof(SafeManger), typeof(OpenBasement),
+				typeof(HyperCheats.EnableCheatsOnBuild), typeof(MiniGameBtn));
+			// The sale banner shows from the 20th theft on (BannerManagger).
+			scene.Inactive(typeof(SaleButton), typeof(MiniGame1), typeof(MiniGame2), typeof(MiniGame3), typeof(MiniGame4), typeof(MiniGame6), typeof(MiniGame9),
 				typeof(DresserManager), typeof(HouseRoomUI), typeof(SettingsManager), typeof(QuestionBox), typeof(Assets.Scripts.AlertBox),
 				typeof(BioManager), typeof(NewCatShare));
 			SoundManager sound = scene.Get<SoundManager>();
@@ -111,6 +112,11 @@ namespace Host
 			scene.Get<SpriteManager>().CatFaces = CatFaces.Select(name => new Sprite { name = name }).ToList();
 			MiniGameManager games = scene.Get<MiniGameManager>();
 			games.miniGamesButtons = RoomData.Rooms.Select(room => new Sprite { name = room }).ToArray();
+			// The menu button: the normal menu, or the mini-game menu with the room's game button.
+			MiniGameBtn menu = scene.Get<MiniGameBtn>();
+			menu.normalMenu = Child(menu, "NormalMenu");
+			menu.minigameMenu = Child(menu, "MiniGameMenu");
+			games.miniGameButton = scene.Part<Image>("MiniGameButton", menu.minigameMenu.transform, true);
 			Cat cat = scene.Get<Cat>();
 			cat.gameObject.AddComponent<Animator>();
 			cat.Delays = new[]
@@ -144,6 +150,8 @@ namespace Host
 			BuildAlbum(scene, inventory);
 			BuildBoutique(scene, inventory);
 			BuildMiniGames(scene, prefabs);
+			// Escape closes a bio before the album under it.
+			inventory.otherWindows = new[] { scene.Get<BioManager>().gameObject };
 			// The settings panel and its localized labels; the game services and link buttons.
 			SettingsManager settings = scene.Get<SettingsManager>();
 			inventory.Settings = settings.gameObject;
@@ -207,10 +215,13 @@ namespace Host
 			GameObject album = Child(inventory, "Album");
 			album.SetActive(false);
 			inventory.InventoryCats = inventory.InventoryItems = album;
+			OnSwipe swipe = Swipe(scene, album.transform);
 			InventoryScrollChunk[] chunks = Enumerable.Range(0, 2).Select(i =>
 			{
 				InventoryScrollChunk chunk = scene.Part<InventoryScrollChunk>("Chunk" + i, album.transform, true);
 				chunk.gameObject.AddComponent<RectTransform>();
+				chunk.transform.localPosition = chunk.OriginalPositon = Page(i);
+				chunk.Node = swipe.Node;
 				chunk.OriginalPage = i;
 				chunk.Mirrors = Enumerable.Range(0, 9).Select(k =>
 				{
@@ -224,7 +235,6 @@ namespace Host
 			chunks[0].linkedChunk = chunks[1];
 			chunks[1].linkedChunk = chunks[0];
 			inventory.InventoryDragManager = chunks;
-			scene.Part<OnSwipe>("Swipe", album.transform, true);
 			inventory.ItemBubblesNode = Child(inventory, "ItemBubbles", typeof(RectTransform));
 			inventory.CatBubblesNode = Child(inventory, "CatBubbles", typeof(RectTransform));
 			inventory.PositionItemBubbles = Enumerable.Range(0, 18).Select(i => scene.Part<Image>("ItemBubble" + i, inventory.ItemBubblesNode.transform, true)).ToArray();
@@ -261,21 +271,40 @@ namespace Host
 			dresser.SolidColor = new[] { Color.white, Color.black };
 			dresser.ToggleImages = Enumerable.Range(0, 2).Select(i => scene.Part<Image>("Toggle" + i, dresser, true)).ToArray();
 			dresser.TypeSprites = new[] { new Sprite { name = "boutique" }, new Sprite { name = "dresser" } };
+			dresser.mSwipe = Swipe(scene, dresser.transform);
 			dresser.Chunks = Enumerable.Range(0, 2).Select(i =>
 			{
 				InventoryScrollChunk1 chunk = scene.Part<InventoryScrollChunk1>("StorePage" + i, dresser, true);
 				chunk.gameObject.AddComponent<RectTransform>();
+				chunk.transform.localPosition = chunk.OriginalPositon = Page(i);
+				chunk.Node = dresser.mSwipe.Node;
 				chunk.CurrentPage = i;
 				chunk.StoreItems = Enumerable.Range(0, 16).Select(k => scene.Part<StoreItem>("Item" + k, chunk, true)).ToArray();
 				return chunk;
 			}).ToArray();
-			scene.Part<OnSwipe>("Swipe", dresser, true);
+			dresser.Chunks[0].linkedChunk = dresser.Chunks[1];
+			dresser.Chunks[1].linkedChunk = dresser.Chunks[0];
 			CatDressManager dress = scene.Get<CatDressManager>();
 			dress.HatItems = Wearables(eSlotDressType.hat);
 			dress.GlassItems = Wearables(eSlotDressType.glass);
 			dress.DressItems = Wearables(eSlotDressType.dress);
 			dress.TailItems = Wearables(eSlotDressType.tail);
 		}
+
+		// A swipe area the size of the screen over a panel, and the one node that the swipe drags and
+		// the panel's pages follow.
+		static OnSwipe Swipe(SceneBuilder scene, Transform panel)
+		{
+			OnSwipe swipe = scene.Part<OnSwipe>("Swipe", panel, true);
+			swipe.InventoryRect = Child(swipe, "SwipeArea", typeof(RectTransform)).GetComponent<RectTransform>();
+			swipe.InventoryRect.sizeDelta = new Vector2(Screen.width, Screen.height);
+			swipe.InventoryRect.position = new Vector3(Screen.width / 2f, Screen.height / 2f);
+			swipe.Node = Child(swipe, "Node", typeof(RectTransform)).GetComponent<RectTransform>();
+			return swipe;
+		}
+
+		// A panel's page i, a page (255 units) to the right of the one before, below the node.
+		static Vector3 Page(int i) { return new Vector3(255f * i, -50f); }
 
 		static List<DressPair> Wearables(eSlotDressType slot)
 		{
@@ -402,6 +431,10 @@ namespace Host
 			basement.CameraTargets = Enumerable.Range(0, 4).Select(i => Child(basement, "Target" + i).transform).ToArray();
 			basement.roomsUnlocked = new bool[4];
 			basement.lastRoomItems = Enumerable.Range(0, 3).Select(i => Child(basement, "Item" + i)).ToArray();
+			// Once a room is shown the screen fades to black and the player goes back to the rooms.
+			SceneFadeInOut fade = scene.Get<SceneFadeInOut>();
+			fade.eventsOnFinish = new UnityEngine.Events.UnityEvent();
+			fade.eventsOnFinish.AddListener(basement.ReturnToRooms);
 			scene.Activate();
 		}
 

@@ -181,13 +181,16 @@ namespace UnityEngine
 			}
 		}
 
+		// A behaviour enabled during the pass gets its first call in the next frame.
 		internal static void Broadcast(string message, params object[] args)
 		{
-			foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+			foreach (MonoBehaviour mb in s_Behaviours.Where(Live).ToArray())
 			{
-				if (!mb.m_Destroyed && mb.m_Started && mb.isActiveAndEnabled) Call(mb, message, args);
+				if (Live(mb)) Call(mb, message, args);
 			}
 		}
+
+		static bool Live(MonoBehaviour mb) { return !mb.m_Destroyed && mb.m_Started && mb.isActiveAndEnabled; }
 
 		internal static void SendToActive(string message, params object[] args)
 		{

@@ -1,7 +1,8 @@
 // Stand-in for Unity IAP (UnityEngine.Purchasing and UnityEngine.Purchasing.Extension), a billing
 // service. It initialises with the products the game's builder defines and reports them to the
-// listener. A purchase answers unpaid (the listener's OnPurchaseFailed) unless a test's own call to
-// StandInStore.PayPurchases has set it to pay; then ProcessPurchase gets the product with a receipt.
+// listener. A purchase answers on the next frame, as a store does: unpaid (the listener's
+// OnPurchaseFailed) unless a test's own call to StandInStore.PayPurchases has set it to pay; then
+// ProcessPurchase gets the product with a receipt.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -139,7 +140,9 @@ namespace UnityEngine.Purchasing
 
 		public ProductCollection products { get { return m_Collection; } }
 
-		public void InitiatePurchase(Product product)
+		public void InitiatePurchase(Product product) { Engine.NextFrame(() => Answer(product)); }
+
+		void Answer(Product product)
 		{
 			if (!StandInStore.s_Pay)
 			{

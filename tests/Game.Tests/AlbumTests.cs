@@ -245,6 +245,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheBackKeyClosesTheTopPanelOrAsksToLeave()
 		{
+			OwnCats(2);
 			Start();
 			Tap("InventoryManager.ToggleRoomSelector");
 			Commands("key Escape");
@@ -256,6 +257,16 @@ namespace Game.Tests
 
 			Tap("ItemManager.TransformCoinsToGems");
 			Tap("InventoryManager.EnableSelectorButtons");
+			Tap("InventoryManager.OpenCollectorById 0");
+			TapAlbum();
+			BioManager bio = UnityEngine.Object.FindObjectOfType<SceneNameManager>().bioManager;
+			bio.EnableBioNoDrag(Chunk().Mirrors[0]);
+			Commands("key Escape");
+			Assert.False(bio.gameObject.activeSelf);
+			Assert.True(InventoryManager.instance.InventoryCats.activeSelf);
+			Commands("key Escape");
+			Assert.False(InventoryManager.instance.InventoryCats.activeSelf);
+			Assert.True(InventoryManager.instance.Selector.activeSelf);
 			Commands("key Escape");
 			Assert.False(InventoryManager.instance.Selector.activeSelf);
 

@@ -43,7 +43,7 @@ namespace Game.Tests
 			Item(3).OnTap();
 			Assert.Equal(3, PlayerPrefs.GetInt(Worn(eSlotDressType.glass)));
 
-			Tap("InventoryManager.BackButtonCall");
+			Host.Commands.Run("key Escape");
 			Assert.False(dresser.gameObject.activeSelf);
 			Assert.True(InventoryManager.instance.questionBox.gameObject.activeSelf);
 			AssertNoErrors();

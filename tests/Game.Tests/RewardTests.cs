@@ -169,6 +169,7 @@ namespace Game.Tests
 			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));
 			PlayerPrefs.SetInt("LastId", 1);
 			Start();
+			Assert.False(BannerManagger.instance.SaleBanner.gameObject.activeSelf);
 			Tap("InventoryManager.ToggleRoomSelector");
 			UnityEngine.Object.FindObjectOfType<HouseRoomUI>().roomWrapper.GetChild(1).GetComponent<RoomsUI>().ClickRoom();
 			Tap("QuestionBox.CallYesAction");
@@ -179,7 +180,8 @@ namespace Game.Tests
 			Assert.Single(deal.deals, d => d.activeSelf);
 
 			Tap("Cat.MouseUp");
-			Player.Wait(1f);
+			Player.Wait(2f);
+			Assert.False(BannerManagger.instance.SaleBanner.gameObject.activeSelf);
 			Tap("Cat.MouseDown");
 			Tap("Cat.NormalTravel");
 			Assert.Equal(20, Cat.TheftCount);
@@ -201,6 +203,7 @@ namespace Game.Tests
 			ZenmeNo.ZenmeNoManager.failCall += p => failed = p;
 			Tap("ZenmeNoManager.BuyProductID 0");
 			Assert.NotNull(failed);
+			Assert.False(UnityEngine.Object.FindObjectOfType<ZenmeNo.ZenmeNoManager>().IAPLoading.activeSelf);
 			Assert.Equal(0, ItemManager.instance.GetGems());
 
 			StandInStore.PayPurchases(true);

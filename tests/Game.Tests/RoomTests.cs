@@ -187,8 +187,8 @@ namespace Game.Tests
 			Assert.False(basement.RoomParts[1].activeSelf);
 			Assert.Null(UnityEngine.Object.FindObjectOfType<InventoryManager>());
 
-			Tap("BasementManager.ReturnToRooms");
-			Player.Wait(1f);
+			// The room is shown, the screen fades to black and the player is back in the rooms.
+			Player.Wait(6f);
 			Assert.Single(UnityEngine.Object.FindObjectsOfType<InventoryManager>());
 			Assert.Single(UnityEngine.Object.FindObjectsOfType<Cat>());
 			Assert.Equal(0, RoomData.CurrentRoomIndex);

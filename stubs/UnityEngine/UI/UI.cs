@@ -33,11 +33,16 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.Events
 {
-	// Listeners are wired in the scene; the host wires none, so invoking reaches nobody.
+	public delegate void UnityAction();
+
+	// Keeps the listeners the scene (the host) adds and calls them in order.
 	[Serializable]
 	public class UnityEvent
 	{
-		public void Invoke() { }
+		[NonSerialized] UnityAction m_Listeners;
+
+		public void AddListener(UnityAction call) { m_Listeners += call; }
+		public void Invoke() { if (m_Listeners != null) m_Listeners(); }
 	}
 }
 
