@@ -205,6 +205,10 @@ public class Cat : MonoBehaviour {
             yield return null;
 
         SpriteName = CatDataManager.GetSavedSkinId();
+        // A new save gets its path written as SaveSpriteData writes it, so the cat's trips, skin
+        // and items are saved from the first start.
+        if (!PlayerPrefs.HasKey("LastTutorialPath"))
+            CatDataManager.SaveSpriteData(SpriteName);
 
         // The room copy of the current skin is hidden so the same cat is not shown twice.
         if(ItemManager.instance.RoomCats != null)

@@ -236,8 +236,30 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
     /// </summary>
     void OnApplicationQuit()
     {
+        UploadCurrentPrefs();
         UnityEngine.PlayerPrefs.SetFloat("lastSavedTime", startingTime + Time.time);
 
+    }
+
+    void OnApplicationPause(bool paused)
+    {
+        if (paused)
+            UploadCurrentPrefs();
+    }
+
+    /// <summary>
+    /// The cloud copy is the last save: a new file is made from the current prefs and uploaded at
+    /// once, since no other frame may come after a quit or a pause. The session's play time still
+    /// counts from its start.
+    /// </summary>
+    void UploadCurrentPrefs()
+    {
+        float sessionStart = startingTime;
+        actualData = null;
+        CreatePrefSaveFile();
+        startingTime = sessionStart;
+        IEnumerator upload = MakeScreenshotAndSaveGameData();
+        while (upload.MoveNext()) { }
     }
 
     /// <summary>
@@ -364,6 +386,9 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
             // Merging writes straight into PlayerPrefs, so the cloud values take effect locally
             // right away.
             actualData.MergeSaves(cloudData);
+            // The item manager and the counters take the merged currency.
+            ItemManager.instance.LoadUnlockedItems();
+            InventoryManager.instance.ForceUpdateCurrency();
             //we have the capacity to merge the saves. Or simply replace them by the cloud saves.
             AndroidMessage.Create(result.Snapshot.meta.Title, "Data: "
                                                                         + "Coins.- " + cloudData.coins + ":" + actualData.coins + " , "

@@ -10,7 +10,6 @@ namespace Game.Tests
 	{
 		static void OwnCats(params int[] cats)
 		{
-			PastTheTutorial();
 			foreach (int cat in cats) PlayerPrefs.SetInt("UNLOCKEDS_" + cat, 1);
 		}
 
@@ -219,7 +218,6 @@ namespace Game.Tests
 		[Fact]
 		public void TheItemBubbleSpeaksTheItemsTextOnTheCatsReturnAndOnARoomChange()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 3);
 			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));
 			PlayerPrefs.SetInt("LastId", 4);

@@ -18,7 +18,6 @@ namespace Game.Tests
 		[Fact]
 		public void TripsWalkTheTutorialDelaysThenPickALongOne()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 1);
 			Start();
 			Assert.InRange(SendTrip(), 115, 121);
@@ -35,7 +34,6 @@ namespace Game.Tests
 		[Fact]
 		public void OutsideTheFirstRoomATripIsLongerAndSavedUnderTheRoomsKeys()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("Rooms/Room2", 1);
 			PlayerPrefs.SetInt("LastCatRoom", 1);
 			Start();

@@ -10,7 +10,6 @@ namespace Game.Tests
 		[Fact]
 		public void ATripIsSentSavedAndItsReturnScheduledOnPause()
 		{
-			PastTheTutorial();
 			Start();
 			Tap("Cat.MouseDown");
 			Assert.True(Cat.maincat.DisabledTrameMenuUI.activeSelf);
@@ -27,9 +26,17 @@ namespace Game.Tests
 			Assert.Contains(AndroidNotificationManager.Instance.Scheduled, n => n.Time > 25 && n.Time <= 30);
 			Assert.Contains(AndroidNotificationManager.Instance.Scheduled, n => n.Id == 666);
 
+			// A new save keeps the trip, and the item brought back, over restarts.
+			int item = ItemManager.instance.lastItem.ID;
 			Restart();
 			Assert.Equal(eCatState.Hidden, Cat.maincat.currentState);
 			Assert.InRange((CatDataManager.LoadReturnDate() - DateTime.Now).TotalSeconds, 20, 31);
+			Tap("OnCoinEnable.CallBellPopUp");
+			Player.Wait(1.5f);
+			Tap("Cat.MouseUp");
+			Player.Wait(3f);
+			Restart();
+			Assert.Contains(item, ItemManager.instance.UnlockedItems);
 			AssertNoErrors();
 		}
 	
@@ -86,7 +93,6 @@ namespace Game.Tests
 		[Fact]
 		public void ALuckyTripUsesTheLuck()
 		{
-			PastTheTutorial();
 			Start();
 			ItemManager.instance.AddLuck(3);
 			Tap("Cat.MouseDown");
@@ -99,7 +105,6 @@ namespace Game.Tests
 
 		static void CatAway()
 		{
-			PastTheTutorial();
 			CatOnTrip(string.Empty, TimeSpan.FromHours(2));
 			PlayerPrefs.SetInt("LastId", 1);
 		}
@@ -207,7 +212,6 @@ namespace Game.Tests
 		[Fact]
 		public void ACatIsBoughtWithGemsAtHomeAndAway()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 9);
 			Start();
 			int shown = Cat.maincat.catSkin.GetComponent<SpriteRenderer>().sprite.GetInstanceID();
@@ -253,7 +257,6 @@ namespace Game.Tests
 		[Fact]
 		public void AnOwnedSkinChosenInTheAlbumIsShownAndKept()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("UNLOCKEDS_2", 1);
 			Start();
 			UnityEngine.UI.Image card = new GameObject("card", typeof(UnityEngine.UI.Image)).GetComponent<UnityEngine.UI.Image>();

@@ -24,7 +24,7 @@ namespace Game.Tests
 			Host.GameHost.Start();
 		}
 
-		// A player past the tutorial, whose cat's trips are saved.
+		// A save from an earlier start, which wrote the save's path: owned items load only with it.
 		protected static void PastTheTutorial() { PlayerPrefs.SetString("LastTutorialPath", "save"); }
 
 		// A cat away on a trip from a room (its save suffix, empty for the first room), due back

@@ -44,7 +44,6 @@ namespace Game.Tests
 			Assert.Equal("33", MiniGameManager.instance.ScoreText.text);
 
 			// The cat's return ends the game; EndGame then drops that hook, as its comment says.
-			PastTheTutorial();
 			Tap("Cat.MouseDown");
 			Tap("Cat.NormalTravel");
 			Cat.maincat.ForceCatReturn();

@@ -126,7 +126,6 @@ namespace Game.Tests
 		[Fact]
 		public void AfterTripsTheAdBannerAndTheRatePromptShow()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 12);
 			Start();
 			Player.Wait(11f);
@@ -148,7 +147,6 @@ namespace Game.Tests
 		[Fact]
 		public void ARichPlayerTakingEveryThirdTreasureIsOfferedACat()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 1000);
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 6);
 			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));
@@ -163,7 +161,6 @@ namespace Game.Tests
 		[Fact]
 		public void AnUnlockedRoomStartsADayLongDealAndEveryTwentiethTheftASale()
 		{
-			PastTheTutorial();
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 30);
 			PlayerPrefs.SetInt("moneyforcollege.txt?tag=TheftTimes", 19);
 			CatOnTrip(string.Empty, TimeSpan.FromMinutes(-1));

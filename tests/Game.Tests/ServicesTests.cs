@@ -92,7 +92,6 @@ namespace Game.Tests
 			// Another device: its own prefs, the same cloud.
 			File.Delete(Path.Combine(Player.DataPath, "PlayerPrefs.json"));
 			Host.GameHost.Reset();
-			PastTheTutorial();
 			PlayerPrefs.SetInt("UNLOCKEDI_7", 1);
 			PlayerPrefs.SetInt("MiniGame", 9);
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 20);
@@ -103,6 +102,33 @@ namespace Game.Tests
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDI_7"));
 			Assert.Equal(9, PlayerPrefs.GetInt("MiniGame"));
 			Assert.Equal("save", PlayerPrefs.GetString("LastTutorialPath"));
+			Assert.Equal("500", InventoryManager.instance.CoinText.text);
+			Tap("ItemManager.TransformCoinsToGems");
+			Tap("QuestionBox.CallYesAction");
+			Assert.Equal(250, PlayerPrefs.GetInt("deepintothewheel.txt?tag=littlecatz"));
+			AssertNoErrors();
+		}
+
+		[Fact]
+		public void CoinsEarnedGemsSpentAndSoundSwitchedBackOnSurviveTwoRestarts()
+		{
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 30);
+			Start();
+			OpenSettings();
+			Tap("SettingsManager.ToggleSound");
+			Player.Wait(11f);
+			Tap("AdsManager.ShowVideo false");
+			Tap("InventoryManager.ToggleRoomSelector");
+			UnityEngine.Object.FindObjectOfType<HouseRoomUI>().roomWrapper.GetChild(2).GetComponent<RoomsUI>().ClickRoom();
+			Tap("QuestionBox.CallYesAction");
+			Player.Wait(2.5f);
+			Restart();
+			OpenSettings();
+			Tap("SettingsManager.ToggleSound");
+			Restart();
+			Assert.Equal(50, ItemManager.instance.GetCoins());
+			Assert.Equal(5, ItemManager.instance.GetGems());
+			Assert.False(SoundManager.instance.Muted);
 			AssertNoErrors();
 		}
 
@@ -217,7 +243,9 @@ namespace Game.Tests
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDI_162"));
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDI_0Rooms/Room6/"));
 
+			// A new device, with no cloud copy.
 			PlayerPrefs.DeleteAll();
+			Directory.Delete(Path.Combine(Player.DataPath, "SavedGames"), true);
 			Host.GameHost.Start();
 			SafeField().text = "GimmeALLNoW";
 			using (new PromoServerStub()) Tap("SafeManger.TryReward");
