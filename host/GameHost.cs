@@ -34,6 +34,7 @@ namespace Host
 		public static void Reset()
 		{
 			Player.Reset();
+			Commands.Arguments.Clear();
 			RestoreStatics();
 			Player.RegisterScene(0, "Loader", BuildLoader);
 			Player.RegisterScene(1, "TestScene", BuildRooms);
@@ -201,6 +202,7 @@ namespace Host
 				loader.RoomToLoad = RoomData.Rooms[i];
 				loader.IDLevelLock = i;
 				loader.UnlockRoomId = Math.Max(i - 1, 0);
+				Commands.Arguments[loader.gameObject] = i;
 				return loader;
 			}).ToArray();
 			PostItManager postIts = scene.Get<PostItManager>();

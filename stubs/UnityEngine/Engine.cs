@@ -444,11 +444,11 @@ namespace UnityEngine
 
 		// ---- Find ---------------------------------------------------------------------------------
 
-		internal static IEnumerable<Object> FindObjects(Type type)
+		internal static IEnumerable<Object> FindObjects(Type type, bool inactive = false)
 		{
 			foreach (GameObject go in AllGameObjects.ToArray())
 			{
-				if (!go.activeInHierarchy) continue;
+				if (!go.activeInHierarchy && !inactive) continue;
 				if (type.IsInstanceOfType(go)) yield return go;
 				foreach (Component c in go.LiveComponents)
 				{

@@ -129,6 +129,9 @@ namespace UnityEngine
 			prefab.m_ActiveSelf = true;
 		}
 
+		// The scene's objects of the type, inactive ones included (registered prefabs are not objects).
+		public static Object[] FindObjectsOfTypeAll(Type type) { return Engine.FindObjects(type, true).ToArray(); }
+
 		public static void UnloadAsset(Object assetToUnload)
 		{
 			foreach (string key in s_Loaded.Where(p => ReferenceEquals(p.Value, assetToUnload)).Select(p => p.Key).ToList()) s_Loaded.Remove(key);

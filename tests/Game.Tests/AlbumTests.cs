@@ -66,13 +66,7 @@ namespace Game.Tests
 		}
 
 		// A tap on the album, as a finger gives it before the cell's handler runs.
-		static void TapAlbum()
-		{
-			Input.SetMouseButton(0, true, new Vector3(10, 10));
-			Player.Step();
-			Input.SetMouseButton(0, false, new Vector3(10, 10));
-			Player.Step();
-		}
+		static void TapAlbum() { Command("touch 10 10"); }
 
 		static Image Card(string sprite)
 		{
@@ -89,7 +83,7 @@ namespace Game.Tests
 			BioManager bio = UnityEngine.Object.FindObjectOfType<SceneNameManager>().bioManager;
 			Tap("InventoryManager.OpenCollectorById 0");
 			TapAlbum();
-			bio.EnableBioNoDrag(Chunk().Mirrors[1]);
+			Tap("BioManager.EnableBioNoDrag Cell1");
 			Assert.True(bio.CatBIOGO.activeSelf);
 			Assert.Equal(LocalizeText.GetTextOnNameBIO(Google2u.Cats.rowIds.skin_3), bio.TextArea.text);
 			Assert.Equal(LocalizeText.GetTextOnRowBIO(Google2u.Cats.rowIds.skin_3), bio.BioArea.text);
@@ -100,12 +94,12 @@ namespace Game.Tests
 			Tap("BioManager.PreviousBioPage");
 			Assert.Equal("skin-6", bio.ProfileImage.sprite.name);
 
-			bio.TextArea.text = "Whiskers";
-			bio.SaveNameChange(bio.TextArea);
+			Command("set TextArea Whiskers");
+			Tap("BioManager.SaveNameChange TextArea");
 			Assert.Equal("Whiskers", PlayerPrefs.GetString("CUSTOMNAME_6"));
 			Assert.Equal("Whiskers", BioManager.GetCatName(6));
-			bio.TextArea.text = string.Empty;
-			bio.SaveNameChange(bio.TextArea);
+			Command("set TextArea");
+			Tap("BioManager.SaveNameChange TextArea");
 			Assert.False(PlayerPrefs.HasKey("CUSTOMNAME_6"));
 			Assert.Equal(LocalizeText.GetTextOnNameBIO(Google2u.Cats.rowIds.skin_6), bio.TextArea.text);
 
@@ -246,11 +240,11 @@ namespace Game.Tests
 			OwnCats(2);
 			Start();
 			Tap("InventoryManager.ToggleRoomSelector");
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.RoomSelector.activeSelf);
 
 			Tap("InventoryManager.EnableBoutique");
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.Boutique.activeSelf);
 
 			Tap("ItemManager.TransformCoinsToGems");
@@ -259,39 +253,37 @@ namespace Game.Tests
 			TapAlbum();
 			BioManager bio = UnityEngine.Object.FindObjectOfType<SceneNameManager>().bioManager;
 			bio.EnableBioNoDrag(Chunk().Mirrors[0]);
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(bio.gameObject.activeSelf);
 			Assert.True(InventoryManager.instance.InventoryCats.activeSelf);
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.InventoryCats.activeSelf);
 			Assert.True(InventoryManager.instance.Selector.activeSelf);
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.Selector.activeSelf);
 
 			Tap("InventoryManager.EnableShop");
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.Shop.activeSelf);
 
 			InventoryManager.instance.AlertBox.EnableBox("alert", () => PlayerPrefs.SetInt("alerted", 1));
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.AlertBox.gameObject.activeSelf);
 			Assert.Equal(1, PlayerPrefs.GetInt("alerted"));
 
 			InventoryManager.instance.questionBox.EnableBox("sure?", () => PlayerPrefs.SetInt("yes", 1), () => PlayerPrefs.SetInt("no", 1));
-			Commands("key Escape");
+			Command("key Escape");
 			Assert.False(InventoryManager.instance.questionBox.gameObject.activeSelf);
 			Assert.Equal(1, PlayerPrefs.GetInt("no"));
 
-			Commands("key Escape");
+			Command("key Escape");
 			Player.Step();
 			Assert.False(Player.QuitRequested);
 			AndroidDialog.Answer = AndroidDialogResult.YES;
-			Commands("key Escape");
+			Command("key Escape");
 			Player.Step();
 			Assert.True(Player.QuitRequested);
 			AssertNoErrors();
 		}
-
-		static void Commands(string line) { Host.Commands.Run(line); }
 	}
 }

@@ -50,6 +50,19 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void AFingerSwipesTheStoreToItsNextPage()
+		{
+			Start();
+			Tap("InventoryManager.EnableBoutique");
+			Command("drag 600 600 400 600");
+			Player.Wait(2f);
+			InventoryScrollChunk1 shown = DresserManager.instance.Chunks.OrderBy(c => Mathf.Abs(c.transform.localPosition.x)).First();
+			Assert.Equal(1, shown.CurrentPage);
+			Assert.Equal("hat 16", shown.StoreItems[0].mPair.Name);
+			AssertNoErrors();
+		}
+
+		[Fact]
 		public void TooLittleMoneyLeavesTheBasketUnpaid()
 		{
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 20);

@@ -38,6 +38,9 @@ namespace Game.Tests
 		// A tap on a handler, as the scene's button delivers it; one frame runs after it.
 		protected static object Tap(string handler) { return Host.Commands.Tap(handler); }
 
+		// A typed command of the host's, as the player gives it.
+		protected static void Command(string line) { Host.Commands.Do(line); }
+
 		// Quits (saving the prefs) and starts again on the same save.
 		protected static void Restart()
 		{

@@ -282,7 +282,7 @@ namespace Game.Tests
 			using (PromoServer server = new PromoServer(200, "{\"status\":\"ok\",\"reply\":\"Enjoy!\",\"bundles\":[{\"reward_type\":\"coins\",\"quantity\":30},{\"reward_type\":\"GEMS\",\"quantity\":2}]}"))
 			{
 				Start();
-				SafeField().text = "Free Cats";
+				Command("set field Free Cats");
 				Tap("SafeManger.TryReward");
 				Player.Wait(3f);
 				Assert.Equal("/api/claimV2/ uuid=" + SystemInfo.deviceUniqueIdentifier + "&reward=freecats", Assert.Single(server.Requests));
@@ -299,7 +299,7 @@ namespace Game.Tests
 			using (new PromoServer(404, "{\"status\":\"error\"}"))
 			{
 				Start();
-				SafeField().text = "nope";
+				Command("set field nope");
 				Tap("SafeManger.TryReward");
 				Player.Wait(1f);
 				Assert.Equal("(=u.u=)", SafeField().text);

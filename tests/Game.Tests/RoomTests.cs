@@ -29,15 +29,17 @@ namespace Game.Tests
 			RoomData.RoomChangeEvent += room => changed = room;
 			OpenSelector();
 			Assert.False(Loader(0).GetComponent<Button>().interactable);
-			Loader(1).CallLoad(1);
+			Tap("ButtonLoadRoom.CallLoad @Load Rooms/Room2");
 			Player.Wait(3f);
 			Assert.Equal(1, RoomData.CurrentRoomIndex);
 			Assert.Equal(1, changed);
 			Assert.True(Loader(0).GetComponent<Button>().interactable);
 			Assert.False(Loader(1).GetComponent<Button>().interactable);
 
-			HouseRoomUI houses = UnityEngine.Object.FindObjectOfType<HouseRoomUI>();
-			Card(houses, 0).ClickRoom();
+			// The cards are drawn anew when the selector opens again.
+			Tap("InventoryManager.ToggleRoomSelector");
+			HouseRoomUI houses = OpenSelector();
+			Tap("RoomsUI.ClickRoom @RoomCard(Clone)#1");
 			Assert.False(houses.gameObject.activeSelf);
 			Player.Wait(3f);
 			Assert.Equal(0, RoomData.CurrentRoomIndex);
@@ -55,7 +57,8 @@ namespace Game.Tests
 
 		static void Buy(int room)
 		{
-			Card(OpenSelector(), room).ClickRoom();
+			OpenSelector();
+			Tap("RoomsUI.ClickRoom @RoomCard(Clone)#" + (room % 3 + 1));
 		}
 
 		[Fact]
@@ -103,7 +106,8 @@ namespace Game.Tests
 		{
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 24);
 			Start();
-			Buy(1);
+			OpenSelector();
+			Tap("ButtonLoadRoom.CallLoad @Load Rooms/Room2");
 			Assert.True(InventoryManager.instance.Shop.activeSelf);
 			Assert.False(UnityEngine.Object.FindObjectOfType<HouseRoomUI>());
 
@@ -167,7 +171,7 @@ namespace Game.Tests
 
 		static void Type(string text)
 		{
-			SafeField().text = text;
+			Command("set field " + text);
 			Tap("SafeManger.TryReward");
 		}
 
@@ -207,17 +211,10 @@ namespace Game.Tests
 		{
 			PlayerPrefs.SetInt("UNLOCKEDS_6", 1);
 			Start();
-			Input.SetMouseButton(0, true, new Vector3(360, 640));
-			Player.Step();
-			Input.SetMouse(new Vector3(2000, 640));
-			Player.Step();
+			Command("drag 360 640 2000 640");
 			Assert.Equal(-10.24f + 5f * 720 / 1280, Camera.main.transform.position.x, 2);
-			Input.SetMouseButton(0, false, new Vector3(2000, 640));
-			Player.Step();
 
-			SceneCat cat = ItemManager.instance.RoomCats[6];
-			Assert.True(cat.gameObject.activeSelf);
-			cat.OnPointerClick(null);
+			Tap("SceneCat.OnPointerClick @cat6");
 			SceneNameManager names = SceneNameManager.instance;
 			Assert.True(names.sceneNameUI.activeSelf);
 			Assert.Equal(BioManager.GetCatName(7), names.sceneNameTxt.text);

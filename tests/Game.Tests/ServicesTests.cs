@@ -26,7 +26,7 @@ namespace Game.Tests
 			SettingsManager settings = OpenSettings();
 			string on = LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.Sound_On), off = LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.Sound_Off);
 			Assert.Equal(on, settings.SOUNDTEXT.text);
-			settings.MusicSlider.value = 0.25f;
+			Command("set MusicSlider 0.25");
 			Tap("SettingsManager.UpdateMusicWSlider");
 			Tap("SettingsManager.ToggleSound");
 			Tap("SettingsManager.ToggleNotifications");
@@ -217,7 +217,7 @@ namespace Game.Tests
 			Start();
 			Tap("InventoryManager.EnableSettings");
 			OnTapOpenURL link = UnityEngine.Object.FindObjectOfType<OnTapOpenURL>();
-			((UnityEngine.EventSystems.IPointerClickHandler)link).OnPointerClick(null);
+			Tap("OnTapOpenURL.OnPointerClick");
 			Tap("OnClickSendToWeb.SendToWeb https://example.org/cats");
 			Assert.Equal(new[] { link.url, "https://example.org/cats" }, Player.OpenedUrls);
 		}
@@ -247,7 +247,7 @@ namespace Game.Tests
 			PlayerPrefs.DeleteAll();
 			Directory.Delete(Path.Combine(Player.DataPath, "SavedGames"), true);
 			Host.GameHost.Start();
-			SafeField().text = "GimmeALLNoW";
+			Command("set field GimmeALLNoW");
 			using (new PromoServerStub()) Tap("SafeManger.TryReward");
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDS_99"));
 			Assert.Equal(1, PlayerPrefs.GetInt("UNLOCKEDI_100"));
