@@ -26,6 +26,8 @@ namespace Game.Tests
 				PlayerPrefs.SetInt("LastCatRoom", room);
 			}
 			Start();
+			Tap("MiniGameBtn.ShowGameMenu");
+			Assert.True(UnityEngine.Object.FindObjectOfType<MiniGameBtn>().minigameMenu.activeSelf);
 			Tap("MiniGameManager.StartMiniGame");
 			Assert.True(MiniGameManager.instance.minigames[room].activeSelf);
 			Assert.True(MiniGameManager.instance.OnGame);
