@@ -151,10 +151,8 @@ namespace Game.Tests
 		// Holds the mouse on the cat for the given time.
 		static void HoldOnCat(float seconds)
 		{
-			Input.SetMouseButton(0, true, Camera.main.WorldToScreenPoint(Cat.maincat.transform.position));
-			Player.Wait(seconds);
-			Input.SetMouseButton(0, false, Input.mousePosition);
-			Player.Step();
+			Vector3 point = Camera.main.WorldToScreenPoint(Cat.maincat.transform.position);
+			Command(FormattableString.Invariant($"touch {point.x} {point.y} {seconds}"));
 		}
 
 		[Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,13 +9,7 @@ namespace Game.Tests
 	public class MiniGameTests : GameTest
 	{
 		// A finger's tap at a screen point: pressed for one frame, then lifted.
-		static void TapAt(Vector3 point)
-		{
-			Input.SetMouseButton(0, true, point);
-			Player.Step();
-			Input.SetMouseButton(0, false, point);
-			Player.Step();
-		}
+		static void TapAt(Vector3 point) { Command(FormattableString.Invariant($"touch {point.x} {point.y}")); }
 
 		static int Score() { return MiniGameManager.instance.score; }
 
