@@ -1468,7 +1468,6 @@ public class Cat : MonoBehaviour {
 
         ReturnTime = GetNewRandomReturnTime();
         CatDataManager.SaveReturnTime(ref ReturnTime);
-        ItemManager.instance.UseLuck();
 
         HideCat();
 
@@ -1477,6 +1476,7 @@ public class Cat : MonoBehaviour {
         hasGem = (UnityEngine.Random.Range(0, 1000) < 3) ? true : false;
 
         ItemManager.instance.StartRandomItem(true);
+        ItemManager.instance.UseLuck();
         isKleptoing = true;
         if (!tutorialtravel)
             CatDataManager.SaveIsKleptoing(isKleptoing);

@@ -371,6 +371,9 @@ public class InventoryManager : MonoBehaviour
 
 	public void BuyRandomCatSkin()
 	{
+        // With every cat of the room owned there is none left to buy, and nothing is charged.
+        if (itemManager.UnlockedSkins != null && itemManager.UnlockedSkins.Count >= SpriteManager.instance.GetCatCount())
+            return;
         // canBuy blocks repeat purchases for 1.7 s after each buy, the duration of
         // DisableBuyRandom.
         if (itemManager.CanBuyWGems(RoomData.CatPrice) && canBuy)
@@ -413,6 +416,8 @@ public class InventoryManager : MonoBehaviour
     {
         BuyRandomButton.color = new Color(BuyRandomButton.color.r, BuyRandomButton.color.g, BuyRandomButton.color.b, 0.5f);
         yield return new WaitForSeconds(1.7f);
+        // One frame more, so the cat's routine of the same length has added the new skin first.
+        yield return null;
         canBuy = true;
         BuyRandomButton.color = new Color(BuyRandomButton.color.r, BuyRandomButton.color.g, BuyRandomButton.color.b, 1f);
         UpdateBuyRandomButton();
@@ -613,6 +618,7 @@ public class InventoryManager : MonoBehaviour
         // Id is cast directly to InventoryType, so it must match that enum's values.
         currentType = (InventoryType)Id;
         Selector.SetActive(false);
+        isOpen = true;
         EnableCollectorWindow();
     }
 
@@ -1262,7 +1268,7 @@ public class InventoryManager : MonoBehaviour
 
         Flash.gameObject.SetActive(false);
 
-        if (NewCatShare.activeInHierarchy)
+        if (newCatShareEnabled)
         {
             CustomAnaliticsEvents.ShareNewCatEvent();
         }
@@ -1624,7 +1630,7 @@ public class InventoryManager : MonoBehaviour
 
         Flash.gameObject.SetActive(false);
 
-        if (NewCatShare.activeInHierarchy)
+        if (newCatShareEnabled)
         {
             CustomAnaliticsEvents.ShareNewCatEvent();
         }

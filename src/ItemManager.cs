@@ -633,6 +633,21 @@ public class ItemManager : MonoBehaviour
                 }
             }
         }
+        // The luck is the chance that a lucky trip brings an item not yet owned.
+        if (useLuck && LockedItems.Count > 0 && UnityEngine.Random.Range(0f, 1f) < GetFixedLuck())
+        {
+            int j = 0;
+            foreach (int i in LockedItems)
+            {
+                j = i;
+                if (!UnlockedItems.Contains(j))
+                {
+                    break;
+                }
+            }
+
+            Item = RoomItems[(j)];
+        }
         if (PlayerPrefs.HasKey("poopykey"))
         {
             if (PlayerPrefs.GetInt("poopykey") > UnityEngine.Random.Range(10, 12))
@@ -732,6 +747,7 @@ public class ItemManager : MonoBehaviour
         {
             this.UnlockedItems = new HashSet<int>();
         }
+        FixMaxLuck();
 
         foreach (KeyValuePair<int, SceneItem> v in RoomItems)
         {

@@ -19,6 +19,8 @@ public class MiniGameManager : MonoBehaviour
     public bool OnGame = false;
 
     float lastScore = 0;
+    // The running game's index in minigames, which is also its leaderboard's index.
+    int gameIndex = 0;
     
     int _score = 0;
     public int score
@@ -45,8 +47,6 @@ public class MiniGameManager : MonoBehaviour
         while (SpriteManager.instance == null)
             yield return null;
 
-        Cat.maincat.CatReturnedEvent += EndGame;
-
         SetGameType();
         UpdateMiniGameButton();
     }
@@ -59,8 +59,10 @@ public class MiniGameManager : MonoBehaviour
         lastScore = 0;
         _score = 0;
         UpdateScoreText();
+        Cat.maincat.CatReturnedEvent += EndGame;
 
-        minigames[RoomData.CurrentRoomIndex].SetActive(true);
+        gameIndex = RoomData.CurrentRoomIndex;
+        minigames[gameIndex].SetActive(true);
     }
 
     public void StartMiniGame(int mgValue)
@@ -71,9 +73,11 @@ public class MiniGameManager : MonoBehaviour
         lastScore = 0;
         _score = 0;
         UpdateScoreText();
+        Cat.maincat.CatReturnedEvent += EndGame;
 
         // Clamped, so an out-of-range index opens the first or last game.
-        minigames[Mathf.Clamp(mgValue, 0, minigames.Length - 1)].SetActive(true);
+        gameIndex = Mathf.Clamp(mgValue, 0, minigames.Length - 1);
+        minigames[gameIndex].SetActive(true);
     }
 
     public void UpdateMiniGameButton()
@@ -106,17 +110,16 @@ public class MiniGameManager : MonoBehaviour
     public void UpdateScoreText()
     {
         ScoreText.text = score.ToString();
-        // For example, with lastScore 0 and score 23, the loop runs three times, adding 3 coins,
-        // and lastScore becomes 23; further coins need 10 more points.
+        // For example, with lastScore 0 and score 23, the loop runs twice, adding 2 coins, and
+        // lastScore becomes 20; the next coin comes at 30 points.
         if (lastScore + 10 <= score)
         {
             SoundManager.instance.PlaySound("Coin get");
-            while (lastScore < score)
+            while (lastScore + 10 <= score)
             {
                 lastScore += 10;
                 ItemManager.instance.AddCoins(1);
             }
-            lastScore = score;
         }
     }
 
@@ -125,6 +128,7 @@ public class MiniGameManager : MonoBehaviour
         Debug.Log("EXIT");
         OnGame = false;
         CustomAnaliticsEvents.ExitPopperGame(score);
+        GameServicesManager.instance.SubmitScore(score, gameIndex);
         if (GameEnded != null)
             GameEnded();
 
@@ -138,7 +142,7 @@ public class MiniGameManager : MonoBehaviour
         score = 0;
 
         StopAllCoroutines();
-        // Unsubscribes, and Start alone subscribes, so a later game is not ended by this event.
+        // Each game's start subscribes again, so a return with no game running ends nothing.
         Cat.maincat.CatReturnedEvent -= EndGame;
 
         miniGameUI.SetActive(false);

@@ -40,15 +40,14 @@ public class RoomAnimatedObject : MonoBehaviour {
 				animation = null;
 			}
 
-			// The coroutine starts before the frames load, but its first frame is only set after
-			// this method returns, so all frames are loaded by then.
-			animation = AnimationLoop(1f);
-			StartCoroutine (animation);
-
 			for (int i = 0; i < frames.Length; i++)
 			{
 				spriteFrames [i] = Resources.Load<Sprite>(frames[i]);
 			}
+
+			// The loop sets its first frame at once, so the frames are loaded before it starts.
+			animation = AnimationLoop(1f);
+			StartCoroutine (animation);
 		}
 		else
 		{

@@ -157,7 +157,6 @@ namespace Game.Tests
 		{
 			OwnItems(Enumerable.Range(1, owned).ToArray());
 			Start();
-			ItemManager.instance.FixMaxLuck();
 			Assert.Equal(cap, ItemManager.instance.MaxLuckLevel);
 		}
 
@@ -202,6 +201,7 @@ namespace Game.Tests
 			Assert.Equal(2, AndroidSocialGate.Shares.Count);
 			Assert.Equal(50, ItemManager.instance.GetCoins());
 			Assert.False(InventoryManager.instance.NewCatShare.activeSelf);
+			Assert.Contains(UnityEngine.Analytics.Analytics.SentEvents, e => e.Key == "Share_NewCat");
 
 			Tap("ItemBubble.Share");
 			Player.Wait(3f);
@@ -259,6 +259,15 @@ namespace Game.Tests
 			Command("key Escape");
 			Assert.False(InventoryManager.instance.InventoryCats.activeSelf);
 			Assert.True(InventoryManager.instance.Selector.activeSelf);
+			Command("key Escape");
+			Assert.False(InventoryManager.instance.Selector.activeSelf);
+
+			// Closing the new-cat card opens the album, and Escape leads back out of it.
+			Tap("InventoryManager.EnableNewCatShare");
+			Command("key Escape");
+			Assert.True(InventoryManager.instance.InventoryCats.activeSelf);
+			Command("key Escape");
+			Assert.False(InventoryManager.instance.InventoryCats.activeSelf);
 			Command("key Escape");
 			Assert.False(InventoryManager.instance.Selector.activeSelf);
 

@@ -93,10 +93,15 @@ namespace Game.Tests
 		[Fact]
 		public void ALuckyTripUsesTheLuck()
 		{
+			// Every item but the 100th is owned, and the saved luck is full.
+			PastTheTutorial();
+			for (int i = 1; i <= 162; i++) if (i != 100) PlayerPrefs.SetInt("UNLOCKEDI_" + i, 1);
+			PlayerPrefs.SetInt("currentluck", 1000);
 			Start();
-			ItemManager.instance.AddLuck(3);
 			Tap("Cat.MouseDown");
 			Tap("Cat.LuckyTravel");
+			Assert.Equal(100, ItemManager.instance.lastItemID);
+			Assert.Contains(UnityEngine.Analytics.Analytics.SentEvents, e => e.Key == "Send Cat Random" && (int)e.Value["percentage"] == 100);
 			Assert.Equal(0, ItemManager.instance.CurrentLuck);
 			Assert.Equal(eCatState.Hidden, Cat.maincat.currentState);
 			Assert.True(CatDataManager.WasKleptoing());
@@ -238,18 +243,23 @@ namespace Game.Tests
 			AssertNoErrors();
 		}
 
-		[Fact]
-		public void TheBuyButtonGoesAwayWhenEveryCatIsOwned()
+		[Theory]
+		[InlineData(true)]
+		[InlineData(false)]
+		public void TheBuyButtonGoesAwayWhenEveryCatIsOwned(bool atHome)
 		{
 			for (int i = 0; i < 99; i++) PlayerPrefs.SetInt("UNLOCKEDS_" + i, 1);
-			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 9);
-			CatAway();
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 18);
+			if (!atHome) CatAway();
 			Start();
 			Assert.True(InventoryManager.instance.BuyRandomButton.gameObject.activeSelf);
 			Tap("InventoryManager.BuyRandomCatSkin");
 			Player.Wait(2f);
 			Assert.Equal(100, ItemManager.instance.UnlockedSkins.Count);
 			Assert.False(InventoryManager.instance.BuyRandomButton.gameObject.activeSelf);
+			Tap("InventoryManager.BuyRandomCatSkin");
+			Player.Wait(2f);
+			Assert.Equal(18 - RoomData.CatPrice, ItemManager.instance.GetGems());
 		}
 	
 		[Fact]

@@ -21,6 +21,11 @@ namespace Game.Tests
 				PlayerPrefs.SetInt("LastCatRoom", room);
 			}
 			Start();
+			OpenGame(room);
+		}
+
+		static void OpenGame(int room)
+		{
 			Tap("MiniGameBtn.ShowGameMenu");
 			Assert.True(UnityEngine.Object.FindObjectOfType<MiniGameBtn>().minigameMenu.activeSelf);
 			Tap("MiniGameManager.StartMiniGame");
@@ -28,25 +33,45 @@ namespace Game.Tests
 			Assert.True(MiniGameManager.instance.OnGame);
 		}
 
-		[Fact]
-		public void PointsTurnIntoCoinsAndTheGameIsLeftEachWay()
+		static void TripAndReturn()
 		{
-			StartIn(0);
-			MiniGameManager.instance.score = 23;
-			Assert.Equal(3, ItemManager.instance.GetCoins());
-			MiniGameManager.instance.score = 7;
-			Assert.Equal(3, ItemManager.instance.GetCoins());
-			MiniGameManager.instance.score = 3;
-			Assert.Equal(4, ItemManager.instance.GetCoins());
-			Assert.Equal("33", MiniGameManager.instance.ScoreText.text);
-
-			// The cat's return ends the game; EndGame then drops that hook, as its comment says.
 			Tap("Cat.MouseDown");
 			Tap("Cat.NormalTravel");
 			Cat.maincat.ForceCatReturn();
 			Player.Wait(1f);
+		}
+
+		[Fact]
+		public void PointsTurnIntoCoinsAndTheGameIsLeftEachWay()
+		{
+			// A return with no game running ends nothing.
+			Start();
+			TripAndReturn();
+			Assert.DoesNotContain(UnityEngine.Analytics.Analytics.SentEvents, e => e.Key == "Exit Game");
+			Player.Wait(2f);
+			OpenGame(0);
+			UM_LeaderboardResult submitted = null;
+			UM_GameServiceManager.ActionScoreSubmitted += r => submitted = r;
+			MiniGameManager.instance.score = 23;
+			Assert.Equal(2, ItemManager.instance.GetCoins());
+			MiniGameManager.instance.score = 7;
+			Assert.Equal(3, ItemManager.instance.GetCoins());
+			MiniGameManager.instance.score = 3;
+			Assert.Equal(3, ItemManager.instance.GetCoins());
+			Assert.Equal("33", MiniGameManager.instance.ScoreText.text);
+
+			// The cat's return ends the game, and its score goes to the game's leaderboard.
+			TripAndReturn();
 			Assert.False(MiniGameManager.instance.OnGame);
 			Assert.All(MiniGameManager.instance.minigames, g => Assert.False(g.activeSelf));
+			Assert.Equal("minigamescores0", submitted.Leaderboard.Id);
+			Assert.Equal(33, submitted.Leaderboard.GetCurrentPlayerScore(UM_TimeSpan.ALL_TIME, UM_CollectionType.FRIENDS).LongScore);
+
+			// A second game is ended by the return too.
+			Tap("MiniGameManager.StartMiniGame");
+			Player.Wait(2f);
+			TripAndReturn();
+			Assert.False(MiniGameManager.instance.OnGame);
 
 			Tap("MiniGameManager.StartMiniGame");
 			Tap("MiniGameManager.EndGame");

@@ -294,6 +294,7 @@ namespace Game.Tests
 			effects.Get<RoomAnimatedObject>().animate = true;
 			effects.Get<RoomAnimatedObject>().objectToChange = new GameObject("animated", typeof(SpriteRenderer));
 			effects.Activate();
+			Assert.Equal("a1", effects.Get<RoomAnimatedObject>().objectToChange.GetComponent<SpriteRenderer>().sprite.name);
 			effects.Get<ScaleTweener>().PlayTween();
 			effects.Get<ScaleOnEnable>().RunScaleAnimation();
 			effects.Get<RoomManager>().FadeOut();
