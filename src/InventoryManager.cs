@@ -318,7 +318,12 @@ public class InventoryManager : MonoBehaviour
     void UpdateBuyRandomButton()
     {
         // With every cat of the room owned there is none left to buy, and the button goes away.
-        BuyRandomButton.gameObject.SetActive(itemManager.UnlockedSkins == null || itemManager.UnlockedSkins.Count < SpriteManager.instance.GetCatCount());
+        BuyRandomButton.gameObject.SetActive(CatLeftToBuy());
+    }
+
+    bool CatLeftToBuy()
+    {
+        return itemManager.UnlockedSkins == null || itemManager.UnlockedSkins.Count < SpriteManager.instance.GetCatCount();
     }
 
     public void EnableNewCatShare()
@@ -372,7 +377,7 @@ public class InventoryManager : MonoBehaviour
 	public void BuyRandomCatSkin()
 	{
         // With every cat of the room owned there is none left to buy, and nothing is charged.
-        if (itemManager.UnlockedSkins != null && itemManager.UnlockedSkins.Count >= SpriteManager.instance.GetCatCount())
+        if (!CatLeftToBuy())
             return;
         // canBuy blocks repeat purchases for 1.7 s after each buy, the duration of
         // DisableBuyRandom.

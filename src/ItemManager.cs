@@ -581,6 +581,20 @@ public class ItemManager : MonoBehaviour
         SpriteManager.instance.RunHearthParticle(ParticleNode);
 
     }
+    SceneItem FirstLockedItem()
+    {
+        int j = 0;
+        foreach (int i in LockedItems)
+        {
+            j = i;
+            if (!UnlockedItems.Contains(j))
+            {
+                break;
+            }
+        }
+
+        return RoomItems[(j)];
+    }
     public void StartRandomItem(bool useLuck = false)
     {
         SceneItem Item = RoomItems[(IDSAtGame[(UnityEngine.Random.Range(0, IDSAtGame.Count))])];
@@ -591,17 +605,7 @@ public class ItemManager : MonoBehaviour
                 StartCoroutine(SpawnTravelHearts());
                 if (LockedItems.Count > 0)
                 {
-                    int j = 0; ;
-                    foreach (int i in LockedItems)
-                    {
-                        j = i;
-                        if (!UnlockedItems.Contains(j))
-                        {
-                            break;
-                        }
-                    }
-
-                    Item = RoomItems[(j)];
+                    Item = FirstLockedItem();
                 }
             }
 
@@ -636,17 +640,7 @@ public class ItemManager : MonoBehaviour
         // The luck is the chance that a lucky trip brings an item not yet owned.
         if (useLuck && LockedItems.Count > 0 && UnityEngine.Random.Range(0f, 1f) < GetFixedLuck())
         {
-            int j = 0;
-            foreach (int i in LockedItems)
-            {
-                j = i;
-                if (!UnlockedItems.Contains(j))
-                {
-                    break;
-                }
-            }
-
-            Item = RoomItems[(j)];
+            Item = FirstLockedItem();
         }
         if (PlayerPrefs.HasKey("poopykey"))
         {
@@ -656,17 +650,7 @@ public class ItemManager : MonoBehaviour
                 PlayerPrefs.Save();
                 if (LockedItems.Count > 0)
                 {
-                    int j = 0; ;
-                    foreach (int i in LockedItems)
-                    {
-                        j = i;
-                        if (!UnlockedItems.Contains(j))
-                        {
-                            break;
-                        }
-                    }
-
-                    Item = RoomItems[(j)];
+                    Item = FirstLockedItem();
                 }
             }
         }
