@@ -22,6 +22,7 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
     PrefsSaveFile actualData;
     //to be sure to get a correct total time
     float startingTime;
+    bool quitting;
 
     //Add every intplayerpref here in order to have the player prefs in one pack
     string[] intPlayerPrefs = new string[] {
@@ -106,6 +107,9 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
         GooglePlaySavedGamesManager.ActionGameSaveLoaded -= ActionGameSaveLoaded;
         GooglePlaySavedGamesManager.ActionConflict -= ActionConflict;
 
+        // Leaving the scene (the basement) uploads as a pause does; a quit has uploaded already.
+        if (!quitting)
+            UploadCurrentPrefs();
     }
 
     void OnPlayerDisconnected()
@@ -236,6 +240,7 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
     /// </summary>
     void OnApplicationQuit()
     {
+        quitting = true;
         UploadCurrentPrefs();
         UnityEngine.PlayerPrefs.SetFloat("lastSavedTime", startingTime + Time.time);
 
@@ -249,8 +254,8 @@ public class SaveLoadPlayerPrefs_Cloud : MonoBehaviour
 
     /// <summary>
     /// The cloud copy is the last save: a new file is made from the current prefs and uploaded at
-    /// once, since no other frame may come after a quit or a pause. The session's play time still
-    /// counts from its start.
+    /// once, since no other frame may come after a quit, a pause or the scene's end. The session's
+    /// play time still counts from its start.
     /// </summary>
     void UploadCurrentPrefs()
     {

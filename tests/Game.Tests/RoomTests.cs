@@ -179,8 +179,12 @@ namespace Game.Tests
 		public void BasementKeysAreTakenInOrderAndTheBasementIsVisitedAndLeft()
 		{
 			PlayerPrefs.SetInt("deepintothewheel.txt?tag=littlecatz", 40);
-			PlayerPrefs.SetInt("Rooms/Room2", 1);
+			PlayerPrefs.SetInt("deepintothewheel.txt?tag=Treasure", 60);
 			Start();
+			Buy(1);
+			Tap("QuestionBox.CallYesAction");
+			Player.Wait(3f);
+			Assert.Equal(35, ItemManager.instance.GetGems());
 			Type("catnapped");
 			Assert.False(PlayerPrefs.HasKey("BASEMENTKEY_catnapped"));
 			Type("Help");
@@ -191,14 +195,18 @@ namespace Game.Tests
 			Assert.False(basement.RoomParts[1].activeSelf);
 			Assert.Null(UnityEngine.Object.FindObjectOfType<InventoryManager>());
 
-			// The room is shown, the screen fades to black and the player is back in the rooms.
+			// The room is shown, the screen fades to black and the player is back in the rooms, with
+			// the gems spent before the trip still spent.
 			Player.Wait(6f);
 			Assert.Single(UnityEngine.Object.FindObjectsOfType<InventoryManager>());
 			Assert.Single(UnityEngine.Object.FindObjectsOfType<Cat>());
-			Assert.Equal(0, RoomData.CurrentRoomIndex);
+			Assert.Equal(1, RoomData.CurrentRoomIndex);
 			Assert.Equal(40, ItemManager.instance.GetCoins());
+			Assert.Equal(35, ItemManager.instance.GetGems());
 			Assert.True(PlayerPrefs.HasKey("Rooms/Room2"));
 			Assert.NotNull(Cat.maincat);
+			Restart();
+			Assert.Equal(35, ItemManager.instance.GetGems());
 
 			Tap("OpenBasement.SendToBasement");
 			Player.Step();
