@@ -86,6 +86,7 @@ public class BubblePopper : MonoBehaviour {
 				}
 			}
 
+			StopAllCoroutines ();
 			StartCoroutine(EndPop ());
 		}
 	}
