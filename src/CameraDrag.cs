@@ -55,7 +55,7 @@ public class CameraDrag : MonoBehaviour {
         }
         else
         {
-            StartCoroutine(FollowTargetRoutine(TargetPosition, item));
+            FollowRoutine = StartCoroutine(FollowTargetRoutine(TargetPosition, item));
         ItemManager.instance.UnlockLastItem();
         }
 
@@ -208,6 +208,7 @@ public class CameraDrag : MonoBehaviour {
     public GameObject DustParticle;
     Vector3 Diference;
     bool Drag = false;
+    Coroutine FollowRoutine;
     Vector3 Origin,CurrentPosition;
     float Speed,DragTime;
     bool Swipe=false;
@@ -271,9 +272,10 @@ public class CameraDrag : MonoBehaviour {
                     {
                         Drag = true;
                         DragTime = Time.timeSinceLevelLoad;
-                        // Starting a drag cancels running coroutines. An interrupted flight leaves
+                        // Starting a drag cancels a running flight. An interrupted flight leaves
                         // locked unchanged, but dragging only starts while not locked.
-                        StopAllCoroutines();
+                        if (FollowRoutine != null)
+                            StopCoroutine(FollowRoutine);
                         DelayTime = Time.timeSinceLevelLoad + .3f;
                         Origin = Camera.main.ScreenToWorldPoint(Input.mousePosition);
                     }
