@@ -159,6 +159,9 @@ public class Cat : MonoBehaviour {
 
     IEnumerator InitRoutine()
     {
+        while ((SpriteManager.instance == null) || (ItemManager.instance == null))
+            yield return null;
+
         hasItem = false;
         itemRenderer.sprite = SpriteManager.instance.Empty;
         
@@ -1436,6 +1439,7 @@ public class Cat : MonoBehaviour {
             CatDataManager.SaveIsKleptoing(isKleptoing);
         // About a 2 in 1000 chance of a gem on a normal trip; lucky trips use 3 in 1000.
         hasGem = (UnityEngine.Random.Range(0, 1000) < 2) ? true : false;
+        CatDataManager.SaveHadGem(hasGem);
 
         mAnimator.SetTrigger("ResetLogic");
 
@@ -1474,6 +1478,7 @@ public class Cat : MonoBehaviour {
         CustomAnaliticsEvents.SendCatLuckyTravel(Mathf.RoundToInt(ItemManager.instance.GetFixedLuck() * 100));
 
         hasGem = (UnityEngine.Random.Range(0, 1000) < 3) ? true : false;
+        CatDataManager.SaveHadGem(hasGem);
 
         ItemManager.instance.StartRandomItem(true);
         ItemManager.instance.UseLuck();

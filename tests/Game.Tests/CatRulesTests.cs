@@ -46,6 +46,19 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void AGemRolledOnATripIsKeptOverARestart()
+		{
+			Start();
+			UnityEngine.Random.InitState(7);
+			// A trip rolls a gem 2 times in 1000, so the cat is sent until one is rolled.
+			for (int i = 0; i < 5000 && !Cat.maincat.hasGem; i++)
+				Cat.maincat.NormalTravel();
+			Assert.True(Cat.maincat.hasGem);
+			Restart();
+			Assert.True(Cat.maincat.hasGem);
+		}
+
+		[Fact]
 		public void TheTripsCoinsFallInTheirOddsBands()
 		{
 			Start();
