@@ -17,6 +17,7 @@ public class CurveTweener
     static WaitForFixedUpdate waitTime = new WaitForFixedUpdate();
     private IEnumerator tweenAnimation = null;
     private bool interruptable = true;
+    private float lastStartTime;
 
     /// <summary>
     /// A restart is ignored during the first 0.5 s of a run; after that the old run is stopped and
@@ -24,8 +25,9 @@ public class CurveTweener
     /// </summary>
     public void Play(MonoBehaviour caller)
     {
-        if (interruptable)
+        if (interruptable || Time.time - lastStartTime > 0.5f)
         {
+            lastStartTime = Time.time;
             if (tweenAnimation != null)
             {
                 caller.StopCoroutine(tweenAnimation);
