@@ -812,7 +812,7 @@ public class DresserManager : MonoBehaviour {
 
     /// <summary>
     /// Dresser: wears a random owned item of the current category, drawing again while it picks the
-    /// item already worn, or while the saved ID reads -1, as long as more than one item exists.
+    /// item already worn, as long as more than one item exists.
     /// Boutique: puts a random item for sale into the basket instead of wearing it.
     /// </summary>
     public void ShuffleAndAssignWear() {
@@ -828,7 +828,7 @@ public class DresserManager : MonoBehaviour {
         {
 
             // With a single item the redraw is skipped, otherwise the recursion would never end.
-            if (EquipedItem() == asignedDress.ID || EquipedItem() == -1)
+            if (EquipedItem() == asignedDress.ID)
             {
                 if (currentWearList.Count > 1)
                 {
