@@ -96,6 +96,7 @@ public class GameServicesManager : MonoBehaviour
 		{
 			// Waits while lockSend is set, then submits only if connected by then. Otherwise the
 			// score is not sent.
+			lockSend = true;
 			StartCoroutine(LockScoreSubmit(leaderboardId, score));
 		}
 	}
