@@ -32,6 +32,7 @@ public class HiResCreenShots : MonoBehaviour {
 	public string path = string.Empty;
 
 	bool _hasWritePermission;
+	bool _permissionAnswered;
 
 	void Awake()
 	{
@@ -73,6 +74,7 @@ public class HiResCreenShots : MonoBehaviour {
 			}
 		}
 		Continue = _hasWritePermission;
+		_permissionAnswered = true;
 	}
 
 	public void OnSettingsAlertOk() {
@@ -89,6 +91,7 @@ public class HiResCreenShots : MonoBehaviour {
 
 		if(!_hasWritePermission){
 			Continue = false;
+			_permissionAnswered = false;
 
 			if(PermissionsManager.ShouldShowRequestPermission(AN_Permission.WRITE_EXTERNAL_STORAGE)){
 				string message = LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.an_permission_storage);
@@ -98,8 +101,18 @@ public class HiResCreenShots : MonoBehaviour {
 				Singleton<PermissionsManager>.Instance.RequestPermissions(AN_Permission.WRITE_EXTERNAL_STORAGE, AN_Permission.READ_EXTERNAL_STORAGE);
 			}
 
-			while(!Continue){
+			while(!Continue && !_permissionAnswered){
 				yield return null;
+			}
+
+			if(!Continue){
+				if(Selfie){
+					Camera.main.GetComponent<CameraDrag>().locked = false;
+					camOV.GetComponent<CameraDrag>().locked = false;
+					SelfieCamera.SetActive(false);
+				}
+				this.gameObject.SetActive(false);
+				yield break;
 			}
 
 			yield return new WaitForSeconds(1.5f);
