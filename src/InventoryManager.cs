@@ -971,6 +971,7 @@ public class InventoryManager : MonoBehaviour
             catWashingRoutine = null;
         }
         Cat.maincat.onPurr = false;
+        Cat.maincat.onWash = false;
         Camera.main.GetComponent<CameraDrag>().locked = false;
         Shower.SetActive(false);
         Water.SetActive(false);
