@@ -238,7 +238,7 @@ public class InventoryScrollChunk : MonoBehaviour
             if (Input.GetMouseButtonDown(0))
             {
                 Locked = false;
-                Diference = Node.localPosition.x + lTransform.localPosition.x;
+                Diference = lTransform.localPosition.x - Node.localPosition.x;
             }
 
 
@@ -361,6 +361,7 @@ public class InventoryScrollChunk : MonoBehaviour
         Node.transform.localPosition = new Vector3(0, 50f, 0f);
         ItemNode = isItem;
         lTransform.localPosition = OriginalPositon;
+        Locked = true;
 
         if (isItem)
         {
@@ -446,12 +447,14 @@ public class InventoryScrollChunk : MonoBehaviour
                 if (!ItemManager.instance.UnlockedItems.Contains(ItemManager.instance.IDSAtGame[tmpPage]))
                 {
                     Mirrors[i].sprite = SpriteManager.instance.MysteryItem;
+                    Mirrors[i].raycastTarget = false;
 
 
                 }
                 else
                 {
                     Mirrors[i].color = Color.white;
+                    Mirrors[i].raycastTarget = true;
                 }
 
 
@@ -460,6 +463,7 @@ public class InventoryScrollChunk : MonoBehaviour
             else
             {
                 Mirrors[i].sprite = SpriteManager.instance.Empty;
+                Mirrors[i].raycastTarget = false;
             }
         }
 
