@@ -72,6 +72,7 @@ public class InventoryScrollChunk1 : MonoBehaviour
 
         // Remembers the first placement and page so ResetPosition can put the chunk back later.
         SpawnPosition = lTransform.localPosition;
+        SpawnStored = true;
         OriginalPage = CurrentPage;
 
     }
@@ -95,8 +96,8 @@ public class InventoryScrollChunk1 : MonoBehaviour
     {
         if (isItem)
         {
-            // Counts pages with plain division, so 18 items gives 1 and 9 items gives 0.
-            MaxItemPage = ItemManager.instance.IDSAtGame.Count / 9 - 1;
+            // Counts a partial last page too, so 9 items give 0, 18 give 1 and 19 give 2.
+            MaxItemPage = (ItemManager.instance.IDSAtGame.Count + 8) / 9 - 1;
             MaxItemPair = MaxItemPage % 2 == 0;
 
             InventoryManager.instance.PositionBubblesNode = InventoryManager.instance.ItemBubblesNode.GetComponent<RectTransform>();
@@ -170,7 +171,7 @@ public class InventoryScrollChunk1 : MonoBehaviour
             if (Input.GetMouseButtonDown(0))
             {
                 Locked = false;
-                Diference = Node.localPosition.x + lTransform.localPosition.x;
+                Diference = lTransform.localPosition.x - Node.localPosition.x;
             }
 
 
@@ -220,12 +221,13 @@ public class InventoryScrollChunk1 : MonoBehaviour
     }
 
     Vector3 SpawnPosition = Vector3.zero;
+    bool SpawnStored;
 
     public void ResetPosition()
     {
         CurrentPage = OriginalPage;
-        // A zero SpawnPosition is treated as never stored, so the position is left alone then.
-        if (SpawnPosition != Vector3.zero)
+        // If Awake has not stored SpawnPosition yet, the position is left alone.
+        if (SpawnStored)
         {
             lTransform.localPosition = new Vector3(SpawnPosition.x, lTransform.localPosition.y, SpawnPosition.z);
         }
