@@ -27,6 +27,13 @@ public class ItemBubble : MonoBehaviour
         RoomData.RoomChangeEvent += OnRoomChange;
     }
 
+    void OnDestroy()
+    {
+        Cat.CatReturnedItem -= ShowBubble;
+        Cat.CatItemTaken -= DisableChatBubble;
+        RoomData.RoomChangeEvent -= OnRoomChange;
+    }
+
     void OnRoomChange(int roomId)
     {
         //load save
