@@ -209,7 +209,7 @@ public class MiniGame2 : MonoBehaviour
         // A hit is a distance under 60 local units between the food and the pet.
         if (Vector2.Distance(FatCatRect.localPosition, iTransform.localPosition) < 60f)
         {
-            // The score is assigned, not added, so it holds only the points of the last hit.
+            // The score's setter adds, so each hit's points are added to the score.
             MiniGameManager.instance.score = GetScoreByFoodType(iFoodType);
             ChangeDirection = true;
             SoundManager.instance.PlaySound("pop2");
@@ -241,7 +241,7 @@ public class MiniGame2 : MonoBehaviour
 
     void CheckFoodInput()
     {
-        Vector2 touchPos = Application.isEditor
+        Vector2 touchPos = Application.isEditor || Input.touchCount == 0
             ? new Vector2(Input.mousePosition.x, Input.mousePosition.y)
             : Input.GetTouch(0).position;
 
@@ -249,7 +249,7 @@ public class MiniGame2 : MonoBehaviour
         {
             RectTransform foodRect = ActiveFoods[i].rectTransform;
 
-            if (RectTransformUtility.RectangleContainsScreenPoint(foodRect, Input.mousePosition))
+            if (RectTransformUtility.RectangleContainsScreenPoint(foodRect, touchPos))
             {
                 ActiveFoods[i].Tap();
             }
