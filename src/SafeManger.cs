@@ -192,13 +192,19 @@ public class SafeManger : MonoBehaviour
 
     #endregion
     /// <summary>
-    /// The handlers are subscribed here and never removed, so each time this object is created
-    /// another pair is added to the static events.
+    /// The handlers are subscribed here and removed in OnDestroy, so each live object holds
+    /// one pair on the static events.
     /// </summary>
     void Start()
     {
         MivoMex.SuccesfullPromoEvent += AddReward;
         MivoMex.FailedPromoEvent += FailedReward;
+    }
+
+    void OnDestroy()
+    {
+        MivoMex.SuccesfullPromoEvent -= AddReward;
+        MivoMex.FailedPromoEvent -= FailedReward;
     }
 
     void OnEnable()
