@@ -12,6 +12,11 @@ public class SetEnabledOnLuck : MonoBehaviour
 		InventoryManager.UpdateLuckEvent += UpdateLuckData; 
 	}
 
+	void OnDestroy()
+	{
+		InventoryManager.UpdateLuckEvent -= UpdateLuckData;
+	}
+
 	void OnEnable()
 	{
 		if(mButton == null)
