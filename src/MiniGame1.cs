@@ -99,7 +99,7 @@ public class MiniGame1 : MonoBehaviour {
 
     void CheckBubbleInput()
     {
-        Vector2 touchPos = Application.isEditor
+        Vector2 touchPos = Application.isEditor || Input.touchCount == 0
             ? new Vector2(Input.mousePosition.x, Input.mousePosition.y)
             : Input.GetTouch(0).position;
 
@@ -109,7 +109,7 @@ public class MiniGame1 : MonoBehaviour {
             {
                 RectTransform bubbleRect = CreatedPoppers[i].rectTransform;
 
-                if (RectTransformUtility.RectangleContainsScreenPoint(bubbleRect, Input.mousePosition))
+                if (RectTransformUtility.RectangleContainsScreenPoint(bubbleRect, touchPos))
                 {
                     CreatedPoppers[i].Tap();
                 }

@@ -46,8 +46,8 @@ public class MiniGame6 : MonoBehaviour
         if (Input.GetMouseButtonDown(0) || Input.touchCount > 0 )
         {
             CatPaw.SetActive(true);
-            // In the editor the mouse is used; on a device the first touch is used.
-            Vector2 catPawPosition = Application.isEditor ? new Vector2(Input.mousePosition.x, Input.mousePosition.y) : Input.GetTouch(0).position;
+            // In the editor, or on a device without a touch, the mouse is used; else the first touch.
+            Vector2 catPawPosition = Application.isEditor || Input.touchCount == 0 ? new Vector2(Input.mousePosition.x, Input.mousePosition.y) : Input.GetTouch(0).position;
             CatPaw.transform.position = catPawPosition;
             CheckBallonInput();
         } else
