@@ -61,6 +61,11 @@ public class AdjustPurchaseManager : MonoBehaviour
         ZenmeNoManager.successCall += VerifyPurchase;
     }
 
+    void OnDestroy()
+    {
+        ZenmeNoManager.successCall -= VerifyPurchase;
+    }
+
 
     /// <summary>
     /// A null product is ignored. A product without a receipt still becomes currentProduct but is

@@ -44,6 +44,12 @@ public class BannerManagger : MonoBehaviour {
 		ItemManager.instance.GameOverSkinEvent += EnableCatGameOver;
 	}
 
+	void OnDestroy()
+	{
+		Cat.CatItemTaken -= TryShowNewCatBanner;
+		Cat.CatItemTaken -= TryEnableSaleBanner;
+	}
+
 	void EnableCatGameOver(int Count)
 	{
 		CatGameOver.SetActive(true);

@@ -21,6 +21,13 @@ public class GameServicesManager : MonoBehaviour
 		InitGameService();
 	}
 
+	private void OnDestroy()
+	{
+		UM_GameServiceManager.ActionScoreSubmitted -= HandleActionScoreSubmitted;
+		UM_GameServiceManager.OnPlayerConnected -= OnPlayerConnected;
+		UM_GameServiceManager.OnPlayerDisconnected -= OnPlayerDisconnected;
+	}
+
 	public void InitGameService()
 	{
 		if (!PlayerPrefs.HasKey("LockPlayService"))

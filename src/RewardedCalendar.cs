@@ -50,7 +50,7 @@ public class RewardedCalendar : MonoBehaviour {
 	/// </summary>
 	IEnumerator Start () {
 
-		// Subscribed on every Start and never removed, so a reloaded scene adds another handler.
+		// Subscribed on every Start and removed in OnDestroy, so a reloaded scene keeps one handler.
 		AdsManager.DailyCoinsGiven += DailyAdCoinCall;
 		AdsManager.DailyGemsGiven += DailyGemCoinCall;
 		while(Time.timeSinceLevelLoad < 30.0f && AdsManager.instance != null && !AdsManager.instance.adReady  )
@@ -61,6 +61,12 @@ public class RewardedCalendar : MonoBehaviour {
 		{
 			RewardNotificaton.SetActive(true);
 		}
+	}
+
+	void OnDestroy()
+	{
+		AdsManager.DailyCoinsGiven -= DailyAdCoinCall;
+		AdsManager.DailyGemsGiven -= DailyGemCoinCall;
 	}
 
 void OnApplicationPause (bool pauseStatus)

@@ -205,6 +205,11 @@ namespace Game.Tests
 			Assert.Equal(35, ItemManager.instance.GetGems());
 			Assert.True(PlayerPrefs.HasKey("Rooms/Room2"));
 			Assert.NotNull(Cat.maincat);
+			// The scene left for the basement left no handlers behind: a purchase is reported once.
+			UnityEngine.Purchasing.StandInStore.PayPurchases(true);
+			com.adjust.sdk.purchase.AdjustPurchase.SetAnswer(com.adjust.sdk.purchase.ADJPVerificationState.ADJPVerificationStatePassed);
+			Tap("ZenmeNoManager.BuyProductID 7");
+			Assert.Single(com.adjust.sdk.Adjust.TrackedEvents);
 			Restart();
 			Assert.Equal(35, ItemManager.instance.GetGems());
 
