@@ -734,7 +734,7 @@ public class Cat : MonoBehaviour {
         if (isKleptoing)
         {
             // The hand coin shows only when a non-zero coin reward is pending.
-            HandCoin.gameObject.SetActive((int)PlayerPrefs.GetInt("CoinsToAdd") == 0 ? false : true);
+            HandCoin.gameObject.SetActive(PlayerPrefs.GetInt("CoinsToAdd") == 0 ? false : true);
             CatFace.sprite = SpriteManager.instance.GetCatFaceByName(CatNormalFaces[UnityEngine.Random.Range(0, CatNormalFaces.Length)]);
             LastFaceID = UnityEngine.Random.Range(0, CatOpenFaces.Length);
 
@@ -971,26 +971,26 @@ public class Cat : MonoBehaviour {
         // in 11..20.
         int CurrentNumber = UnityEngine.Random.Range(1, 101);
 
-        if (TryGetCoins(isOnRange((int)1, (int)5, 0, 35, CurrentNumber)))
+        if (TryGetCoins(isOnRange(1, 5, 0, 35, CurrentNumber)))
             return;
 
-        if (TryGetCoins(isOnRange((int)6, (int)10, 35, 60, CurrentNumber)))
+        if (TryGetCoins(isOnRange(6, 10, 35, 60, CurrentNumber)))
             return;
 
-        if (TryGetCoins(isOnRange((int)11, (int)20, 60, 80, CurrentNumber)))
+        if (TryGetCoins(isOnRange(11, 20, 60, 80, CurrentNumber)))
             return;
 
-        if (TryGetCoins(isOnRange((int)21, (int)45, 80, 90, CurrentNumber)))
+        if (TryGetCoins(isOnRange(21, 45, 80, 90, CurrentNumber)))
             return;
 
         // This band is degenerate: Random.Range(50, 51) always yields 50, so a roll of 91..95 pays
         // exactly 50 coins.
-        if (TryGetCoins(isOnRange((int)50, (int)50, 90, 95, CurrentNumber)))
+        if (TryGetCoins(isOnRange(50, 50, 90, 95, CurrentNumber)))
             return;
 
         // A roll of 96..100 lands here and stores zero coins, which later keeps the hand coin
         // hidden in ShowCat.
-        if (TryGetCoins(isOnRange((int)0, (int)0, 95, 100, CurrentNumber)))
+        if (TryGetCoins(isOnRange(0, 0, 95, 100, CurrentNumber)))
             return;
     }
 
@@ -1017,7 +1017,7 @@ public class Cat : MonoBehaviour {
         // Coins are added once; the key is deleted afterwards so they are not added again.
         if (PlayerPrefs.HasKey("CoinsToAdd"))
         {
-            ItemManager.instance.AddCoins((int)PlayerPrefs.GetInt("CoinsToAdd"));
+            ItemManager.instance.AddCoins(PlayerPrefs.GetInt("CoinsToAdd"));
             PlayerPrefs.DeleteKey("CoinsToAdd");
         }
     }

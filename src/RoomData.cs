@@ -135,7 +135,7 @@ public class RoomData: MonoBehaviour
 
         //Pre-Load Cat for next room
 
-        PlayerPrefs.SetInt("UNLOCKEDS_" + 0 + LoadName, (int)1);
+        PlayerPrefs.SetInt("UNLOCKEDS_" + 0 + LoadName, 1);
 
         // Tears down the previous room and its menus before the new one is made, so two room
         // instances never exist together.
@@ -151,28 +151,28 @@ public class RoomData: MonoBehaviour
         RoomNode = Resources.Load<GameObject>(Rooms[iLevel]);
         RoomNode = Instantiate(RoomNode) as GameObject;
 
-        CameraDrag camDrag = FindObjectOfType<CameraDrag>() as CameraDrag;
-        SpriteManager sprMngr = FindObjectOfType<SpriteManager>() as SpriteManager;
+        CameraDrag camDrag = FindObjectOfType<CameraDrag>();
+        SpriteManager sprMngr = FindObjectOfType<SpriteManager>();
         // The singletons are reassigned from the new scene objects before anything calls Init on
         // them.
         SpriteManager.instance = sprMngr;
         SpriteManager.instance.LoadSkinData(RoomNode);
         sprMngr.Init();
-        ItemManager itemMngr = FindObjectOfType<ItemManager>() as ItemManager;
+        ItemManager itemMngr = FindObjectOfType<ItemManager>();
         ItemManager.instance = itemMngr;
         itemMngr.Init();
-        Cat cat = FindObjectOfType<Cat>() as Cat;
+        Cat cat = FindObjectOfType<Cat>();
         cat.Init();
         camDrag.SetStartingPosition(new Vector3(-0.3f, 0, -10));
-		CatDressManager cdm = FindObjectOfType<CatDressManager>() as CatDressManager;
+		CatDressManager cdm = FindObjectOfType<CatDressManager>();
 		cdm.Init();
-        InventoryManager invManager = FindObjectOfType<InventoryManager>() as InventoryManager;
+        InventoryManager invManager = FindObjectOfType<InventoryManager>();
 		invManager.StartTimers();
         invManager.CatPriceText.text = CatPrice.ToString();
         invManager.CatPriceText2.text = CatPrice.ToString();
 
         itemMngr.AddHappiness(0);
-        RoomSelectorManager roomManager = FindObjectOfType<RoomSelectorManager>() as RoomSelectorManager;
+        RoomSelectorManager roomManager = FindObjectOfType<RoomSelectorManager>();
         roomManager.UpdateLoaders();
         switch (iLevel)
         {

@@ -245,7 +245,7 @@ public class RoomsUI : MonoBehaviour
             // Gems are taken before the key is saved and the room is loaded.
             ItemManager.instance.UseAndSaveGems(int.Parse(gemsCost.text));
         }
-        PlayerPrefs.SetInt(RoomToLoad, (int)1);
+        PlayerPrefs.SetInt(RoomToLoad, 1);
         PlayerPrefs.Save();
         InventoryManager.instance.LoadRoom(roomData);
         PlayerPrefs.SetInt("SpecialDealID", UnityEngine.Random.Range(0, 3));
