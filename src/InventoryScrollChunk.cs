@@ -86,7 +86,7 @@ public class InventoryScrollChunk : MonoBehaviour
         lTransform = GetComponent<RectTransform>();
 
         // Captured here and again on the first press, so the chunk keeps its distance from Node.
-        Diference = Node.localPosition.x + lTransform.localPosition.x;
+        Diference = lTransform.localPosition.x - Node.localPosition.x;
 
         UpdateCatMirrors();
 
