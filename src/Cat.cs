@@ -159,6 +159,8 @@ public class Cat : MonoBehaviour {
 
     IEnumerator InitRoutine()
     {
+        // Sprite and item managers may not exist yet when this runs; nothing is set up until both
+        // are ready.
         while ((SpriteManager.instance == null) || (ItemManager.instance == null))
             yield return null;
 
@@ -202,11 +204,6 @@ public class Cat : MonoBehaviour {
         UpdateCatState();
 
         StartCoroutine(NotifyCountWhenread());
-        // Sprite and item managers may not exist yet when this runs; the skin is applied only
-        // after both are ready.
-        while ((SpriteManager.instance == null) || (ItemManager.instance == null))
-            yield return null;
-
         SpriteName = CatDataManager.GetSavedSkinId();
         // A new save gets its path written as SaveSpriteData writes it, so the cat's trips, skin
         // and items are saved from the first start.
