@@ -15,10 +15,9 @@ public static class CatDataManager
     {
         DateTime returnDate = DateTime.MinValue;
 
-        // Parsing uses the current culture, matching the culture-dependent ToString in
-        // SaveReturnTime; a save read under a different culture may fail to parse and throw.
+        // Read as DateEvents reads its dates, so a change of culture keeps the saved time.
         if (PlayerPrefs.HasKey("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName))//load return time
-            returnDate = DateTime.Parse(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
+            returnDate = DateEvents.StringToDate(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName));
 
         return returnDate;
     }
@@ -31,7 +30,7 @@ public static class CatDataManager
         DateTime returnDate = DateTime.MinValue;
 
         if (PlayerPrefs.HasKey("moneyforcollege.txt?tag=CatWantsFish" + LevelName))//load return time
-            returnDate = DateTime.Parse(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + LevelName), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
+            returnDate = DateEvents.StringToDate(PlayerPrefs.GetString("moneyforcollege.txt?tag=CatWantsFish" + LevelName));
 
         return returnDate;
     }
@@ -125,8 +124,8 @@ public static class CatDataManager
         // MinValue means "no return time", so it is never persisted.
         if (PlayerPrefs.HasKey("LastTutorialPath") && iDate != DateTime.MinValue)//save return time
         {
-            // ToString uses the current culture; LoadReturnDate parses with the same culture.
-            PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName, iDate.ToString());
+            // Written as DateEvents writes its dates; LoadReturnDate reads it the same way.
+            PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish" + RoomData.LoadName, DateEvents.DateToString(iDate));
             PlayerPrefs.Save();
         }
     }

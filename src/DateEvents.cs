@@ -14,11 +14,18 @@ public static class DateEvents
 	#region getters-savers
 	public static string DateToString(DateTime iDate)
     {
-        return iDate.ToString();
+        // The round-trip form reads back the same under any culture, to the tick.
+        return iDate.ToString("o", CultureInfo.InvariantCulture);
     }
 
     public static DateTime StringToDate(string iDate)
     {
+        DateTime date;
+        if (DateTime.TryParseExact(iDate, "o", CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out date))
+        {
+            return date;
+        }
+        // Saves written before the round-trip form hold the current culture's text.
         return DateTime.Parse(iDate, CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
     }
     #endregion

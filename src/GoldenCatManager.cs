@@ -25,7 +25,7 @@ public class GoldenCatManager : MonoBehaviour {
 			//Enable Golden Cat after so many hours
 
 			if(PlayerPrefs.HasKey("LastGoldDate")){
-				DateTime lastDate = DateTime.Parse(PlayerPrefs.GetString("LastGoldDate"), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
+				DateTime lastDate = DateEvents.StringToDate(PlayerPrefs.GetString("LastGoldDate"));
 				TimeSpan span = DateTime.Now - lastDate;
 				hours += (int)span.TotalHours;
 				Debug.Log(hours);
@@ -46,7 +46,7 @@ public class GoldenCatManager : MonoBehaviour {
 
 	public void UpdateTime()
 	{
-		PlayerPrefs.SetString("LastGoldDate", DateTime.Now.ToString());
+		PlayerPrefs.SetString("LastGoldDate", DateEvents.DateToString(DateTime.Now));
 		CanEnabled = false;
 	}
 
@@ -58,7 +58,7 @@ public class GoldenCatManager : MonoBehaviour {
 				//Enable Golden Cat after so many hours
 
 				if(PlayerPrefs.HasKey("LastGoldDate")){
-					DateTime lastDate = DateTime.Parse(PlayerPrefs.GetString("LastGoldDate"), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
+					DateTime lastDate = DateEvents.StringToDate(PlayerPrefs.GetString("LastGoldDate"));
 					TimeSpan span = DateTime.Now - lastDate;
 					hours += (int)span.TotalHours;
 				}else{

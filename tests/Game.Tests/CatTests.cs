@@ -10,6 +10,7 @@ namespace Game.Tests
 		[Fact]
 		public void ATripIsSentSavedAndItsReturnScheduledOnPause()
 		{
+			Culture("en-US");
 			Start();
 			Tap("Cat.MouseDown");
 			Assert.True(Cat.maincat.DisabledTrameMenuUI.activeSelf);
@@ -26,8 +27,10 @@ namespace Game.Tests
 			Assert.Contains(AndroidNotificationManager.Instance.Scheduled, n => n.Time > 25 && n.Time <= 30);
 			Assert.Contains(AndroidNotificationManager.Instance.Scheduled, n => n.Id == 666);
 
-			// A new save keeps the trip, and the item brought back, over restarts.
+			// A new save keeps the trip, and the item brought back, over restarts, in another
+			// language and region too.
 			int item = ItemManager.instance.lastItem.ID;
+			Culture("de-DE");
 			Restart();
 			Assert.Equal(eCatState.Hidden, Cat.maincat.currentState);
 			Assert.InRange((CatDataManager.LoadReturnDate() - DateTime.Now).TotalSeconds, 20, 31);
@@ -209,6 +212,12 @@ namespace Game.Tests
 			Player.Wait(4.5f);
 			Assert.False(golden.activeInHierarchy);
 			Assert.Null(GoldenCatManager.instance.activeGoldenCat);
+
+			// A start with no time yet stores one, which the next start reads in another region.
+			PlayerPrefs.DeleteKey("LastGoldDate");
+			Restart();
+			Culture("de-DE");
+			Restart();
 			AssertNoErrors();
 		}
 

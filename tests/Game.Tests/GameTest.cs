@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -10,6 +11,7 @@ namespace Game.Tests
 	public abstract class GameTest : IDisposable
 	{
 		readonly string m_Folder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+		readonly CultureInfo m_Culture = CultureInfo.CurrentCulture;
 
 		protected GameTest()
 		{
@@ -34,6 +36,9 @@ namespace Game.Tests
 			PlayerPrefs.SetInt("CatIsBad" + room, 1);
 			PlayerPrefs.SetString("moneyforcollege.txt?tag=CatWantsFish" + room, DateTime.Now.Add(returnsIn).ToString());
 		}
+
+		// The device's language and region, as the player sets them between two starts.
+		protected static void Culture(string name) { CultureInfo.CurrentCulture = new CultureInfo(name); }
 
 		// A tap on a handler, as the scene's button delivers it; one frame runs after it.
 		protected static object Tap(string handler) { return Host.Commands.Tap(handler); }
@@ -63,6 +68,7 @@ namespace Game.Tests
 		public void Dispose()
 		{
 			Player.Reset();
+			CultureInfo.CurrentCulture = m_Culture;
 			if (Directory.Exists(m_Folder)) Directory.Delete(m_Folder, true);
 		}
 	}

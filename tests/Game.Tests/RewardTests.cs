@@ -30,6 +30,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheFreeChestPaysOnceADayAndCountsDownToMidnight()
 		{
+			Culture("en-US");
 			RewardReady();
 			Start();
 			RewardedCalendar calendar = UnityEngine.Object.FindObjectOfType<RewardedCalendar>();
@@ -42,6 +43,7 @@ namespace Game.Tests
 			DateTime midnight = DateTime.Today.AddDays(1);
 			Assert.Equal(midnight, DateEvents.GetDate("LAST_REWARD_DAY"));
 
+			Culture("de-DE");
 			Restart();
 			Assert.Equal(midnight, DateEvents.GetDate("LAST_REWARD_DAY"));
 			calendar = UnityEngine.Object.FindObjectOfType<RewardedCalendar>();
