@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using System.Globalization;
 
 /// <summary>
 /// Static helpers over PlayerPrefs for per-room cat state; most keys end in RoomData.LoadName, so

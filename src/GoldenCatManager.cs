@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using System.Globalization;
 
 public class GoldenCatManager : MonoBehaviour {
 
